@@ -1,0 +1,126 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Arz.Classes;
+
+namespace Arz.Main
+{
+    public partial class FrmConvertor : Form
+    {
+        Need need;
+
+        public decimal RateConvertKh, RateConvertFr;
+
+        public FrmConvertor()
+        {
+            InitializeComponent();
+            need = new Need();
+            need.init(this);
+        }
+
+        private void FrmConvertor_Load(object sender, EventArgs e)
+        {
+            tblArzTableAdapter.Fill(arzDataDataSet.TblArz);
+
+        }
+
+        private void TxtTedad1_TextChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (TxtTedad1.Text != string.Empty)
+                {
+                    // Group separators are stripped before parsing and added back by N2. Text that
+                    // fails to parse stays as typed.
+                    TxtTedad1.Text = String.Format("{0:N2}", decimal.Parse(TxtTedad1.Text.Replace(",", "")));
+                    // Puts the caret before the separator and two decimals, so typing continues in
+                    // the whole-number part.
+                    TxtTedad1.Select(TxtTedad1.TextLength - 3, 0);
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        private void TxtFee_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void TxtTedad2_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void CmbArzID1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+            try
+            {
+                int ID1 = Convert.ToInt32(CmbArzID1.SelectedValue);
+                DataTable dt2 = new DataTable();
+                dt2 = tblArzTableAdapter.GetDataBy4(ID1);
+                // Only the first matching row is read. If none match, the throw is swallowed and
+                // the previous rates stay.
+                TxtFee1Kh.Text = dt2.Rows[0]["RateKhr"].ToString();
+                TxtFee1Fr.Text = dt2.Rows[0]["RateFr"].ToString();
+            }
+            catch
+            {
+
+            }
+        }
+
+        private void BtnCancel_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void BtnOk_Click(object sender, EventArgs e)
+        {
+            // The cross rate is the source rate divided by the target rate, kept to 9 places. For
+            // example, 30000 / 10000 = 3, so 100 units give 300.00.
+            RateConvertKh = Math.Round(decimal.Parse(TxtFee1Kh.Text) / decimal.Parse(TxtFee2Kh.Text), 9);
+            // Only the display is cut to two decimals. The amount below uses the 9-place rate.
+            TxtRateConvertKh.Text = RateConvertKh.ToString("N2");
+            LblTedad2Kh.Text = Math.Round((decimal.Parse(TxtTedad1.Text) * RateConvertKh), 2).ToString("N2") + "  " + comboBox5.Text;
+
+            RateConvertFr = Math.Round(decimal.Parse(TxtFee1Fr.Text) / decimal.Parse(TxtFee2Fr.Text), 9);
+            TxtRateConvertFr.Text = RateConvertFr.ToString("N2");
+            LblTedad2Fr.Text = Math.Round((decimal.Parse(TxtTedad1.Text) * RateConvertFr), 2).ToString("N2") + "  " + comboBox5.Text;
+        }
+
+        private void TxtTedad2Fr_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void comboBox3_TextChanged(object sender, EventArgs e)
+        {
+            LblArz1.Text = comboBox3.Text;
+        }
+
+        private void CmbArzID2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                int ID1 = Convert.ToInt32(CmbArzID2.SelectedValue);
+                DataTable dt2 = new DataTable();
+                dt2 = tblArzTableAdapter.GetDataBy4(ID1);
+                TxtFee2Kh.Text = dt2.Rows[0]["RateKhr"].ToString();
+                TxtFee2Fr.Text = dt2.Rows[0]["RateFr"].ToString();
+            }
+            catch
+            {
+
+            }
+        }
+
+    }
+}
