@@ -4,12 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using Arz.Login;
 using Arz.Reports;
-using BPersianCalender;
 using System.Data.SqlClient;
 using System.Data;
-using WhatsAppApi;
-using WhatsAppApi.Helper;
-using WhatsAppApi.Register;
 
 namespace Arz.Base
 {

@@ -5,7 +5,6 @@ using Arz.DataSetReportsTableAdapters;
 using Arz.Classes;
 using System.Management;
 using System.Drawing.Printing;
-using Arz.ReportForms;
 
 namespace Arz.Main
 {

@@ -1,0 +1,97 @@
+namespace Arz
+{
+    partial class FrmMain
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.MnuFile = new System.Windows.Forms.ToolStripMenuItem();
+            this.MnuExit = new System.Windows.Forms.ToolStripMenuItem();
+            this.PnlSide = new System.Windows.Forms.Panel();
+            this.BtnSideHesabha = new Arz.Classes.VerticalButton();
+            this.menuStrip1.SuspendLayout();
+            this.PnlSide.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // menuStrip1
+            // 
+            this.menuStrip1.Font = new System.Drawing.Font("Shabnam", 9.75F);
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MnuFile});
+            this.menuStrip1.Location = new System.Drawing.Point(0, 0);
+            this.menuStrip1.Name = "menuStrip1";
+            this.menuStrip1.Size = new System.Drawing.Size(1000, 27);
+            this.menuStrip1.TabIndex = 0;
+            // 
+            // MnuFile
+            // 
+            this.MnuFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MnuExit});
+            this.MnuFile.Name = "MnuFile";
+            this.MnuFile.Text = "فایل";
+            // 
+            // MnuExit
+            // 
+            this.MnuExit.Name = "MnuExit";
+            this.MnuExit.Text = "خروج";
+            this.MnuExit.Click += new System.EventHandler(this.MnuExit_Click);
+            // 
+            // PnlSide
+            // 
+            this.PnlSide.BackColor = System.Drawing.Color.SteelBlue;
+            this.PnlSide.Controls.Add(this.BtnSideHesabha);
+            this.PnlSide.Dock = System.Windows.Forms.DockStyle.Right;
+            this.PnlSide.Location = new System.Drawing.Point(950, 27);
+            this.PnlSide.Name = "PnlSide";
+            this.PnlSide.Size = new System.Drawing.Size(50, 573);
+            this.PnlSide.TabIndex = 1;
+            // 
+            // BtnSideHesabha
+            // 
+            this.BtnSideHesabha.BackColor = System.Drawing.Color.White;
+            this.BtnSideHesabha.Font = new System.Drawing.Font("Shabnam", 9.75F);
+            this.BtnSideHesabha.Location = new System.Drawing.Point(5, 10);
+            this.BtnSideHesabha.Name = "BtnSideHesabha";
+            this.BtnSideHesabha.Size = new System.Drawing.Size(40, 150);
+            this.BtnSideHesabha.TabIndex = 0;
+            this.BtnSideHesabha.UseVisualStyleBackColor = false;
+            this.BtnSideHesabha.VirticalText = "لیست حساب ها";
+            // 
+            // FrmMain
+            // 
+            this.ClientSize = new System.Drawing.Size(1000, 600);
+            this.Controls.Add(this.PnlSide);
+            this.Controls.Add(this.menuStrip1);
+            this.IsMdiContainer = true;
+            this.MainMenuStrip = this.menuStrip1;
+            this.Name = "FrmMain";
+            this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "حسابداری صرافی ارز";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.menuStrip1.ResumeLayout(false);
+            this.menuStrip1.PerformLayout();
+            this.PnlSide.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem MnuFile;
+        private System.Windows.Forms.ToolStripMenuItem MnuExit;
+        private System.Windows.Forms.Panel PnlSide;
+        private Arz.Classes.VerticalButton BtnSideHesabha;
+    }
+}

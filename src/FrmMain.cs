@@ -1,0 +1,27 @@
+using System;
+using System.Windows.Forms;
+
+namespace Arz
+{
+    /// <summary>
+    /// The main window: an MDI container whose menu opens the program's screens.
+    /// </summary>
+    public partial class FrmMain : Form
+    {
+        public FrmMain()
+        {
+            InitializeComponent();
+        }
+
+        private void ShowChild(Form frm)
+        {
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void MnuExit_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}
