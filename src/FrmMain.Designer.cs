@@ -17,7 +17,13 @@ namespace Arz
         {
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.MnuFile = new System.Windows.Forms.ToolStripMenuItem();
+            this.MnuUpdateDB = new System.Windows.Forms.ToolStripMenuItem();
             this.MnuExit = new System.Windows.Forms.ToolStripMenuItem();
+            this.MnuBase = new System.Windows.Forms.ToolStripMenuItem();
+            this.MnuArzList = new System.Windows.Forms.ToolStripMenuItem();
+            this.MnuOperations = new System.Windows.Forms.ToolStripMenuItem();
+            this.MnuReports = new System.Windows.Forms.ToolStripMenuItem();
+            this.MnuSMS = new System.Windows.Forms.ToolStripMenuItem();
             this.PnlSide = new System.Windows.Forms.Panel();
             this.BtnSideHesabha = new Arz.Classes.VerticalButton();
             this.menuStrip1.SuspendLayout();
@@ -28,7 +34,11 @@ namespace Arz
             // 
             this.menuStrip1.Font = new System.Drawing.Font("Shabnam", 9.75F);
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.MnuFile});
+            this.MnuFile,
+            this.MnuBase,
+            this.MnuOperations,
+            this.MnuReports,
+            this.MnuSMS});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1000, 27);
@@ -37,15 +47,50 @@ namespace Arz
             // MnuFile
             // 
             this.MnuFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MnuUpdateDB,
             this.MnuExit});
             this.MnuFile.Name = "MnuFile";
             this.MnuFile.Text = "فایل";
+            // 
+            // MnuUpdateDB
+            // 
+            this.MnuUpdateDB.Name = "MnuUpdateDB";
+            this.MnuUpdateDB.Text = "به روز رسانی بانک اطلاعات";
+            this.MnuUpdateDB.Click += new System.EventHandler(this.MnuUpdateDB_Click);
             // 
             // MnuExit
             // 
             this.MnuExit.Name = "MnuExit";
             this.MnuExit.Text = "خروج";
             this.MnuExit.Click += new System.EventHandler(this.MnuExit_Click);
+            // 
+            // MnuBase
+            // 
+            this.MnuBase.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MnuArzList});
+            this.MnuBase.Name = "MnuBase";
+            this.MnuBase.Text = "اطلاعات پایه";
+            // 
+            // MnuArzList
+            // 
+            this.MnuArzList.Name = "MnuArzList";
+            this.MnuArzList.Text = "لیست ارزها";
+            this.MnuArzList.Click += new System.EventHandler(this.MnuArzList_Click);
+            // 
+            // MnuOperations
+            // 
+            this.MnuOperations.Name = "MnuOperations";
+            this.MnuOperations.Text = "عملیات";
+            // 
+            // MnuReports
+            // 
+            this.MnuReports.Name = "MnuReports";
+            this.MnuReports.Text = "گزارشات";
+            // 
+            // MnuSMS
+            // 
+            this.MnuSMS.Name = "MnuSMS";
+            this.MnuSMS.Text = "پیامک و ایمیل";
             // 
             // PnlSide
             // 
@@ -90,7 +135,13 @@ namespace Arz
 
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem MnuFile;
+        private System.Windows.Forms.ToolStripMenuItem MnuUpdateDB;
         private System.Windows.Forms.ToolStripMenuItem MnuExit;
+        private System.Windows.Forms.ToolStripMenuItem MnuBase;
+        private System.Windows.Forms.ToolStripMenuItem MnuArzList;
+        private System.Windows.Forms.ToolStripMenuItem MnuOperations;
+        private System.Windows.Forms.ToolStripMenuItem MnuReports;
+        private System.Windows.Forms.ToolStripMenuItem MnuSMS;
         private System.Windows.Forms.Panel PnlSide;
         private Arz.Classes.VerticalButton BtnSideHesabha;
     }

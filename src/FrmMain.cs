@@ -19,6 +19,20 @@ namespace Arz
             frm.Show();
         }
 
+        private void MnuUpdateDB_Click(object sender, EventArgs e)
+        {
+            Classes.UpdateDBClass db = new Classes.UpdateDBClass();
+            db.ChekForTblArzSortValue();
+            db.TblSarafiDecimalDigit();
+            db.ChangeTblArzToGold();
+            db.ChangeTblArzToGoldMandeh();
+        }
+
+        private void MnuArzList_Click(object sender, EventArgs e)
+        {
+            ShowChild(new Base.FrmArzList());
+        }
+
         private void MnuExit_Click(object sender, EventArgs e)
         {
             this.Close();
