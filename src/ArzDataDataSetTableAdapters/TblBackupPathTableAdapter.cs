@@ -1,0 +1,11 @@
+namespace Arz.ArzDataDataSetTableAdapters
+{
+    /// <summary>Reads a stored folder path from TblBackupPath (row 1 backups, row 2 pictures).</summary>
+    public class TblBackupPathTableAdapter : TableAdapterBase
+    {
+        public string ScalarQuery(int p1)
+        {
+            return ScalarValue("SELECT BackupPath FROM TblBackupPath WHERE ID = ?", p1) as string;
+        }
+    }
+}
