@@ -1,0 +1,23 @@
+namespace Arz.DataSetReportsTableAdapters
+{
+    /// <summary>Trial balance: Sum(BedArz) and Sum(BesArz) of the lines dated SDate..EDate per customer type and currency (Fill by type, FillBy by currency).</summary>
+    public class TarazNamehTableAdapter : TableAdapterBase
+    {
+        private const string Sql =
+            "SELECT TblCustomer.CustType, TblArz.ArzName, Sum(TblDetail.BedArz) AS SumBedArz, Sum(TblDetail.BesArz) AS SumBesArz" +
+            Arz.ArzDataDataSetTableAdapters.BedehiRialiTableAdapter.From +
+            " WHERE tblFactor.FacDate >= ? AND tblFactor.FacDate <= ? GROUP BY TblCustomer.CustType, TblArz.ArzID, TblArz.ArzName";
+
+        /// <summary>Ordered by customer type, then currency (the form's first fill, on load).</summary>
+        public int Fill(DataSetReports.TarazNamehDataTable dataTable, string SDate, string EDate)
+        {
+            return FillTable(dataTable, Sql + " ORDER BY TblCustomer.CustType, TblArz.ArzName", SDate, EDate);
+        }
+
+        /// <summary>The same rows ordered by currency, then customer type (the refills when a date changes).</summary>
+        public int FillBy(DataSetReports.TarazNamehDataTable dataTable, string SDate, string EDate)
+        {
+            return FillTable(dataTable, Sql + " ORDER BY TblArz.ArzName, TblCustomer.CustType", SDate, EDate);
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Arz.DataSetReportsTableAdapters
+{
+    /// <summary>Only created by FrmVosouli's designer; it runs no query.</summary>
+    public class TblPicturesTableAdapter : TableAdapterBase
+    {
+    }
+}
