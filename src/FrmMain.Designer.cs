@@ -23,6 +23,10 @@ namespace Arz
             this.MnuArzList = new System.Windows.Forms.ToolStripMenuItem();
             this.MnuOperations = new System.Windows.Forms.ToolStripMenuItem();
             this.MnuReports = new System.Windows.Forms.ToolStripMenuItem();
+            this.MnuBuySel = new System.Windows.Forms.ToolStripMenuItem();
+            this.MnuDashboardBuySell = new System.Windows.Forms.ToolStripMenuItem();
+            this.MnuGozareshEntekhabi = new System.Windows.Forms.ToolStripMenuItem();
+            this.MnuTaraznameh = new System.Windows.Forms.ToolStripMenuItem();
             this.MnuSMS = new System.Windows.Forms.ToolStripMenuItem();
             this.PnlSide = new System.Windows.Forms.Panel();
             this.BtnSideHesabha = new Arz.Classes.VerticalButton();
@@ -84,8 +88,37 @@ namespace Arz
             // 
             // MnuReports
             // 
+            this.MnuReports.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MnuBuySel,
+            this.MnuDashboardBuySell,
+            this.MnuGozareshEntekhabi,
+            this.MnuTaraznameh});
             this.MnuReports.Name = "MnuReports";
             this.MnuReports.Text = "گزارشات";
+            // 
+            // MnuBuySel
+            // 
+            this.MnuBuySel.Name = "MnuBuySel";
+            this.MnuBuySel.Text = "گزارش خرید و فروش";
+            this.MnuBuySel.Click += new System.EventHandler(this.MnuBuySel_Click);
+            // 
+            // MnuDashboardBuySell
+            // 
+            this.MnuDashboardBuySell.Name = "MnuDashboardBuySell";
+            this.MnuDashboardBuySell.Text = "داشبورد خرید و فروش";
+            this.MnuDashboardBuySell.Click += new System.EventHandler(this.MnuDashboardBuySell_Click);
+            // 
+            // MnuGozareshEntekhabi
+            // 
+            this.MnuGozareshEntekhabi.Name = "MnuGozareshEntekhabi";
+            this.MnuGozareshEntekhabi.Text = "گزارش انتخابی";
+            this.MnuGozareshEntekhabi.Click += new System.EventHandler(this.MnuGozareshEntekhabi_Click);
+            // 
+            // MnuTaraznameh
+            // 
+            this.MnuTaraznameh.Name = "MnuTaraznameh";
+            this.MnuTaraznameh.Text = "تراز نامه";
+            this.MnuTaraznameh.Click += new System.EventHandler(this.MnuTaraznameh_Click);
             // 
             // MnuSMS
             // 
@@ -141,6 +174,10 @@ namespace Arz
         private System.Windows.Forms.ToolStripMenuItem MnuArzList;
         private System.Windows.Forms.ToolStripMenuItem MnuOperations;
         private System.Windows.Forms.ToolStripMenuItem MnuReports;
+        private System.Windows.Forms.ToolStripMenuItem MnuBuySel;
+        private System.Windows.Forms.ToolStripMenuItem MnuDashboardBuySell;
+        private System.Windows.Forms.ToolStripMenuItem MnuGozareshEntekhabi;
+        private System.Windows.Forms.ToolStripMenuItem MnuTaraznameh;
         private System.Windows.Forms.ToolStripMenuItem MnuSMS;
         private System.Windows.Forms.Panel PnlSide;
         private Arz.Classes.VerticalButton BtnSideHesabha;

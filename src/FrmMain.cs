@@ -33,6 +33,26 @@ namespace Arz
             ShowChild(new Base.FrmArzList());
         }
 
+        private void MnuBuySel_Click(object sender, EventArgs e)
+        {
+            ShowChild(new Reports.FrmBuySel());
+        }
+
+        private void MnuDashboardBuySell_Click(object sender, EventArgs e)
+        {
+            ShowChild(new Reports.FrmDashboardBuySell());
+        }
+
+        private void MnuGozareshEntekhabi_Click(object sender, EventArgs e)
+        {
+            ShowChild(new Reports.FrmGozareshEntekhabi());
+        }
+
+        private void MnuTaraznameh_Click(object sender, EventArgs e)
+        {
+            ShowChild(new Reports.FrmTaraznameh());
+        }
+
         private void MnuExit_Click(object sender, EventArgs e)
         {
             this.Close();

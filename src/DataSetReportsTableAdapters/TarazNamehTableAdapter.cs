@@ -1,6 +1,6 @@
 namespace Arz.DataSetReportsTableAdapters
 {
-    /// <summary>Trial balance: Sum(BedArz) and Sum(BesArz) of the lines dated SDate..EDate per customer type and currency (Fill by type, FillBy by currency).</summary>
+    /// <summary>Trial balance: Sum(BedArz) and Sum(BesArz) of the lines dated SDate..EDate per customer type and currency, ordered by type, then currency.</summary>
     public class TarazNamehTableAdapter : TableAdapterBase
     {
         private const string Sql =
@@ -14,10 +14,10 @@ namespace Arz.DataSetReportsTableAdapters
             return FillTable(dataTable, Sql + " ORDER BY TblCustomer.CustType, TblArz.ArzName", SDate, EDate);
         }
 
-        /// <summary>The same rows ordered by currency, then customer type (the refills when a date changes).</summary>
+        /// <summary>The same rows in the same order (the refills when a date changes), so a date edit does not reorder the grid.</summary>
         public int FillBy(DataSetReports.TarazNamehDataTable dataTable, string SDate, string EDate)
         {
-            return FillTable(dataTable, Sql + " ORDER BY TblArz.ArzName, TblCustomer.CustType", SDate, EDate);
+            return FillTable(dataTable, Sql + " ORDER BY TblCustomer.CustType, TblArz.ArzName", SDate, EDate);
         }
     }
 }
