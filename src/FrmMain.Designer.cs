@@ -22,6 +22,10 @@ namespace Arz
             this.MnuBase = new System.Windows.Forms.ToolStripMenuItem();
             this.MnuArzList = new System.Windows.Forms.ToolStripMenuItem();
             this.MnuOperations = new System.Windows.Forms.ToolStripMenuItem();
+            this.MnuBuy = new System.Windows.Forms.ToolStripMenuItem();
+            this.MnuSell = new System.Windows.Forms.ToolStripMenuItem();
+            this.MnuExchange = new System.Windows.Forms.ToolStripMenuItem();
+            this.MnuConvertor = new System.Windows.Forms.ToolStripMenuItem();
             this.MnuReports = new System.Windows.Forms.ToolStripMenuItem();
             this.MnuSMS = new System.Windows.Forms.ToolStripMenuItem();
             this.PnlSide = new System.Windows.Forms.Panel();
@@ -79,8 +83,37 @@ namespace Arz
             // 
             // MnuOperations
             // 
+            this.MnuOperations.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MnuBuy,
+            this.MnuSell,
+            this.MnuExchange,
+            this.MnuConvertor});
             this.MnuOperations.Name = "MnuOperations";
             this.MnuOperations.Text = "عملیات";
+            // 
+            // MnuBuy
+            // 
+            this.MnuBuy.Name = "MnuBuy";
+            this.MnuBuy.Text = "فاکتور خرید ارز";
+            this.MnuBuy.Click += new System.EventHandler(this.MnuBuy_Click);
+            // 
+            // MnuSell
+            // 
+            this.MnuSell.Name = "MnuSell";
+            this.MnuSell.Text = "فاکتور فروش ارز";
+            this.MnuSell.Click += new System.EventHandler(this.MnuSell_Click);
+            // 
+            // MnuExchange
+            // 
+            this.MnuExchange.Name = "MnuExchange";
+            this.MnuExchange.Text = "خرید و فروش همزمان";
+            this.MnuExchange.Click += new System.EventHandler(this.MnuExchange_Click);
+            // 
+            // MnuConvertor
+            // 
+            this.MnuConvertor.Name = "MnuConvertor";
+            this.MnuConvertor.Text = "تبدیل ارز";
+            this.MnuConvertor.Click += new System.EventHandler(this.MnuConvertor_Click);
             // 
             // MnuReports
             // 
@@ -140,6 +173,10 @@ namespace Arz
         private System.Windows.Forms.ToolStripMenuItem MnuBase;
         private System.Windows.Forms.ToolStripMenuItem MnuArzList;
         private System.Windows.Forms.ToolStripMenuItem MnuOperations;
+        private System.Windows.Forms.ToolStripMenuItem MnuBuy;
+        private System.Windows.Forms.ToolStripMenuItem MnuSell;
+        private System.Windows.Forms.ToolStripMenuItem MnuExchange;
+        private System.Windows.Forms.ToolStripMenuItem MnuConvertor;
         private System.Windows.Forms.ToolStripMenuItem MnuReports;
         private System.Windows.Forms.ToolStripMenuItem MnuSMS;
         private System.Windows.Forms.Panel PnlSide;

@@ -33,6 +33,32 @@ namespace Arz
             ShowChild(new Base.FrmArzList());
         }
 
+        private void MnuBuy_Click(object sender, EventArgs e)
+        {
+            Main.FrmBuySell frm = new Main.FrmBuySell();
+            frm.FacType = "TBN";
+            ShowChild(frm);
+        }
+
+        private void MnuSell_Click(object sender, EventArgs e)
+        {
+            Main.FrmBuySell frm = new Main.FrmBuySell();
+            frm.FacType = "TSN";
+            ShowChild(frm);
+        }
+
+        private void MnuExchange_Click(object sender, EventArgs e)
+        {
+            Main.FrmExchange frm = new Main.FrmExchange();
+            frm.PostDetailsID = -1;
+            ShowChild(frm);
+        }
+
+        private void MnuConvertor_Click(object sender, EventArgs e)
+        {
+            ShowChild(new Main.FrmConvertor());
+        }
+
         private void MnuExit_Click(object sender, EventArgs e)
         {
             this.Close();

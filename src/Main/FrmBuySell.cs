@@ -345,14 +345,14 @@ namespace Arz.Main
 
             try
             {
-                tblFactorTableAdapter1.Insert(FactorID + 1.ToString(), FacDate, FacDesc, RateTime, true, "TPQ", SanaCode, publicVar.ToMiladi(FacDate), PublicVar.UserID);
+                tblFactorTableAdapter1.Insert((FactorID + 1).ToString(), FacDate, FacDesc, RateTime, true, "TPQ", SanaCode, publicVar.ToMiladi(FacDate), PublicVar.UserID);
             }
             catch
             {
                 UpdateDBClass db = new UpdateDBClass();
                 db.TblFactorMiladiDate();
 
-                tblFactorTableAdapter1.Insert(FactorID + 1.ToString(), FacDate, FacDesc, RateTime, true, "TPQ", SanaCode, publicVar.ToMiladi(FacDate), PublicVar.UserID);
+                tblFactorTableAdapter1.Insert((FactorID + 1).ToString(), FacDate, FacDesc, RateTime, true, "TPQ", SanaCode, publicVar.ToMiladi(FacDate), PublicVar.UserID);
             }
 
             // FactorID is reassigned to the newest header, so every line below belongs to the
