@@ -13,6 +13,7 @@ namespace Arz
         public GozareshEntekhabiDataTable GozareshEntekhabi { get { return (GozareshEntekhabiDataTable)this.Tables["GozareshEntekhabi"]; } }
         public SearchFishCodeDataTable SearchFishCode { get { return (SearchFishCodeDataTable)this.Tables["SearchFishCode"]; } }
         public TarazNamehDataTable TarazNameh { get { return (TarazNamehDataTable)this.Tables["TarazNameh"]; } }
+        public TblCheckDataTable TblCheck { get { return (TblCheckDataTable)this.Tables["TblCheck"]; } }
         public TblEmailSetingDataTable TblEmailSeting { get { return (TblEmailSetingDataTable)this.Tables["TblEmailSeting"]; } }
         public TblPicturesDataTable TblPictures { get { return (TblPicturesDataTable)this.Tables["TblPictures"]; } }
         public TblSMSPanelDataTable TblSMSPanel { get { return (TblSMSPanelDataTable)this.Tables["TblSMSPanel"]; } }
@@ -45,6 +46,14 @@ namespace Arz
         {
             public TarazNamehDataTable() : base("TarazNameh",
                 "CustType ArzName SumBedArz:d SumBesArz:d")
+            {
+            }
+        }
+
+        public class TblCheckDataTable : TypedDataTable
+        {
+            public TblCheckDataTable() : base("TblCheck",
+                "IDCheck:i CMablagh:d CheckNo CBank CShobeh CState")
             {
             }
         }

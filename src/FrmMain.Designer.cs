@@ -24,6 +24,8 @@ namespace Arz
             this.MnuOperations = new System.Windows.Forms.ToolStripMenuItem();
             this.MnuReports = new System.Windows.Forms.ToolStripMenuItem();
             this.MnuSMS = new System.Windows.Forms.ToolStripMenuItem();
+            this.MnuVosouli = new System.Windows.Forms.ToolStripMenuItem();
+            this.MnuAnbar = new System.Windows.Forms.ToolStripMenuItem();
             this.PnlSide = new System.Windows.Forms.Panel();
             this.BtnSideHesabha = new Arz.Classes.VerticalButton();
             this.menuStrip1.SuspendLayout();
@@ -92,6 +94,22 @@ namespace Arz
             this.MnuSMS.Name = "MnuSMS";
             this.MnuSMS.Text = "پیامک و ایمیل";
             // 
+            // MnuVosouli
+            // 
+            this.MnuOperations.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MnuVosouli});
+            this.MnuVosouli.Name = "MnuVosouli";
+            this.MnuVosouli.Text = "وصول چک";
+            this.MnuVosouli.Click += new System.EventHandler(this.MnuVosouli_Click);
+            // 
+            // MnuAnbar
+            // 
+            this.MnuReports.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MnuAnbar});
+            this.MnuAnbar.Name = "MnuAnbar";
+            this.MnuAnbar.Text = "موجودی نقدی صندوق";
+            this.MnuAnbar.Click += new System.EventHandler(this.MnuAnbar_Click);
+            // 
             // PnlSide
             // 
             this.PnlSide.BackColor = System.Drawing.Color.SteelBlue;
@@ -142,6 +160,8 @@ namespace Arz
         private System.Windows.Forms.ToolStripMenuItem MnuOperations;
         private System.Windows.Forms.ToolStripMenuItem MnuReports;
         private System.Windows.Forms.ToolStripMenuItem MnuSMS;
+        private System.Windows.Forms.ToolStripMenuItem MnuVosouli;
+        private System.Windows.Forms.ToolStripMenuItem MnuAnbar;
         private System.Windows.Forms.Panel PnlSide;
         private Arz.Classes.VerticalButton BtnSideHesabha;
     }

@@ -33,6 +33,31 @@ namespace Arz
             ShowChild(new Base.FrmArzList());
         }
 
+        /// <summary>
+        /// Opens the clearing screen on the oldest cheque not yet passed, with what the screen
+        /// reads of it: its id (PostID), number, bank, branch, state and amount.
+        /// </summary>
+        private void MnuVosouli_Click(object sender, EventArgs e)
+        {
+            Main.FrmVosouli frm = new Main.FrmVosouli();
+            DataSetReports.TblCheckDataTable checks = new DataSetReportsTableAdapters.TblCheckTableAdapter().GetDataByNotCState("پاس شده");
+            if (checks.Rows.Count > 0)
+            {
+                frm.PostID = (int)checks.Rows[0]["IDCheck"];
+                frm.CheckNo = checks.Rows[0]["CheckNo"] as string;
+                frm.cBank = checks.Rows[0]["CBank"] as string;
+                frm.cShobeh = checks.Rows[0]["CShobeh"] as string;
+                frm.cState = checks.Rows[0]["CState"] as string;
+                frm.TxtTedad.Text = checks.Rows[0]["CMablagh"].ToString();
+            }
+            ShowChild(frm);
+        }
+
+        private void MnuAnbar_Click(object sender, EventArgs e)
+        {
+            ShowChild(new MoaMelat.FrmAnbarSelect());
+        }
+
         private void MnuExit_Click(object sender, EventArgs e)
         {
             this.Close();
