@@ -11,6 +11,31 @@ namespace Arz
         public FrmMain()
         {
             InitializeComponent();
+            Application.Idle += this.SelectShownComboItems;
+            this.FormClosed += (s, a) => Application.Idle -= this.SelectShownComboItems;
+        }
+
+        /// <summary>
+        /// Under Mono a combo box bound to a list that is filled after binding shows its first
+        /// item without selecting it, so its SelectedValue stays null; select the item it shows,
+        /// as Windows does.
+        /// </summary>
+        private void SelectShownComboItems(object sender, EventArgs e)
+        {
+            foreach (Form form in Application.OpenForms)
+                SelectShownComboItems(form);
+        }
+
+        private static void SelectShownComboItems(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                ComboBox combo = control as ComboBox;
+                if (combo != null && combo.DataSource != null && combo.SelectedIndex < 0 && combo.Items.Count > 0
+                    && combo.Text == combo.GetItemText(combo.Items[0]))
+                    combo.SelectedIndex = 0;
+                SelectShownComboItems(control);
+            }
         }
 
         private void ShowChild(Form frm)
@@ -77,6 +102,31 @@ namespace Arz
         private void MnuConvertor_Click(object sender, EventArgs e)
         {
             ShowChild(new Main.FrmConvertor());
+        }
+
+        /// <summary>
+        /// Opens the clearing screen on the oldest cheque not yet passed, with what the screen
+        /// reads of it: its id (PostID), number, bank, branch, state and amount.
+        /// </summary>
+        private void MnuVosouli_Click(object sender, EventArgs e)
+        {
+            Main.FrmVosouli frm = new Main.FrmVosouli();
+            DataSetReports.TblCheckDataTable checks = new DataSetReportsTableAdapters.TblCheckTableAdapter().GetDataByNotCState("پاس شده");
+            if (checks.Rows.Count > 0)
+            {
+                frm.PostID = (int)checks.Rows[0]["IDCheck"];
+                frm.CheckNo = checks.Rows[0]["CheckNo"] as string;
+                frm.cBank = checks.Rows[0]["CBank"] as string;
+                frm.cShobeh = checks.Rows[0]["CShobeh"] as string;
+                frm.cState = checks.Rows[0]["CState"] as string;
+                frm.TxtTedad.Text = checks.Rows[0]["CMablagh"].ToString();
+            }
+            ShowChild(frm);
+        }
+
+        private void MnuAnbar_Click(object sender, EventArgs e)
+        {
+            ShowChild(new MoaMelat.FrmAnbarSelect());
         }
 
         private void MnuExit_Click(object sender, EventArgs e)
