@@ -23,6 +23,8 @@ namespace Arz
             this.MnuArzList = new System.Windows.Forms.ToolStripMenuItem();
             this.MnuOperations = new System.Windows.Forms.ToolStripMenuItem();
             this.MnuReports = new System.Windows.Forms.ToolStripMenuItem();
+            this.MnuBedehiAshkhas = new System.Windows.Forms.ToolStripMenuItem();
+            this.MnuBedehiOthers = new System.Windows.Forms.ToolStripMenuItem();
             this.MnuSMS = new System.Windows.Forms.ToolStripMenuItem();
             this.PnlSide = new System.Windows.Forms.Panel();
             this.BtnSideHesabha = new Arz.Classes.VerticalButton();
@@ -84,8 +86,23 @@ namespace Arz
             // 
             // MnuReports
             // 
+            this.MnuReports.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MnuBedehiAshkhas,
+            this.MnuBedehiOthers});
             this.MnuReports.Name = "MnuReports";
             this.MnuReports.Text = "گزارشات";
+            // 
+            // MnuBedehiAshkhas
+            // 
+            this.MnuBedehiAshkhas.Name = "MnuBedehiAshkhas";
+            this.MnuBedehiAshkhas.Text = "مانده حساب اشخاص";
+            this.MnuBedehiAshkhas.Click += new System.EventHandler(this.MnuBedehiAshkhas_Click);
+            // 
+            // MnuBedehiOthers
+            // 
+            this.MnuBedehiOthers.Name = "MnuBedehiOthers";
+            this.MnuBedehiOthers.Text = "مانده سایر حساب ها";
+            this.MnuBedehiOthers.Click += new System.EventHandler(this.MnuBedehiOthers_Click);
             // 
             // MnuSMS
             // 
@@ -141,6 +158,8 @@ namespace Arz
         private System.Windows.Forms.ToolStripMenuItem MnuArzList;
         private System.Windows.Forms.ToolStripMenuItem MnuOperations;
         private System.Windows.Forms.ToolStripMenuItem MnuReports;
+        private System.Windows.Forms.ToolStripMenuItem MnuBedehiAshkhas;
+        private System.Windows.Forms.ToolStripMenuItem MnuBedehiOthers;
         private System.Windows.Forms.ToolStripMenuItem MnuSMS;
         private System.Windows.Forms.Panel PnlSide;
         private Arz.Classes.VerticalButton BtnSideHesabha;

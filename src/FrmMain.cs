@@ -33,6 +33,20 @@ namespace Arz
             ShowChild(new Base.FrmArzList());
         }
 
+        private void MnuBedehiAshkhas_Click(object sender, EventArgs e)
+        {
+            Reports.FrmBedehiRialiConditions frm = new Reports.FrmBedehiRialiConditions();
+            frm.CustType = "%اشخاص%";
+            ShowChild(frm);
+        }
+
+        private void MnuBedehiOthers_Click(object sender, EventArgs e)
+        {
+            Reports.FrmBedehiRialiConditions frm = new Reports.FrmBedehiRialiConditions();
+            frm.CustType = "Not";
+            ShowChild(frm);
+        }
+
         private void MnuExit_Click(object sender, EventArgs e)
         {
             this.Close();

@@ -62,7 +62,7 @@ namespace Arz.Reports
                 {
                     // Only this branch passes the five separate customer-type values; every other
                     // fill takes the single CustType.
-                    bedehiRialiTableAdapter.Fill(arzDataDataSet.BedehiRiali, SDate, EDate, CustType1, CustType2, CustType3, CustType4, CustType5);
+                    bedehiRialiTableAdapter.Fill(arzDataDataSet.BedehiRiali, SDate, EDate, CustType, CustType, CustType, CustType, CustType);
 
                     try { bedehiRiali2TableAdapter.Fill(arzDataDataSet.BedehiRiali2, SDate, EDate, CustType); }
                     catch { }

@@ -51,6 +51,7 @@ namespace Arz.Reports
                 }
                 else
                 {
+                    bedehiRialiTableAdapter.Fill(arzDataDataSet.BedehiRiali, SDate, EDate, CustType, CustType, CustType, CustType, CustType);
                 }
             }
             else if (RptType == "1")
