@@ -34,6 +34,8 @@ namespace Arz
             this.MnuSMS = new System.Windows.Forms.ToolStripMenuItem();
             this.MnuVosouli = new System.Windows.Forms.ToolStripMenuItem();
             this.MnuAnbar = new System.Windows.Forms.ToolStripMenuItem();
+            this.MnuBedehiAshkhas = new System.Windows.Forms.ToolStripMenuItem();
+            this.MnuBedehiOthers = new System.Windows.Forms.ToolStripMenuItem();
             this.PnlSide = new System.Windows.Forms.Panel();
             this.BtnSideHesabha = new Arz.Classes.VerticalButton();
             this.menuStrip1.SuspendLayout();
@@ -93,7 +95,8 @@ namespace Arz
             this.MnuBuy,
             this.MnuSell,
             this.MnuExchange,
-            this.MnuConvertor});
+            this.MnuConvertor,
+            this.MnuVosouli});
             this.MnuOperations.Name = "MnuOperations";
             this.MnuOperations.Text = "عملیات";
             // 
@@ -127,7 +130,10 @@ namespace Arz
             this.MnuBuySel,
             this.MnuDashboardBuySell,
             this.MnuGozareshEntekhabi,
-            this.MnuTaraznameh});
+            this.MnuTaraznameh,
+            this.MnuBedehiAshkhas,
+            this.MnuBedehiOthers,
+            this.MnuAnbar});
             this.MnuReports.Name = "MnuReports";
             this.MnuReports.Text = "گزارشات";
             // 
@@ -162,19 +168,27 @@ namespace Arz
             // 
             // MnuVosouli
             // 
-            this.MnuOperations.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.MnuVosouli});
             this.MnuVosouli.Name = "MnuVosouli";
             this.MnuVosouli.Text = "وصول چک";
             this.MnuVosouli.Click += new System.EventHandler(this.MnuVosouli_Click);
             // 
             // MnuAnbar
             // 
-            this.MnuReports.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.MnuAnbar});
             this.MnuAnbar.Name = "MnuAnbar";
             this.MnuAnbar.Text = "موجودی نقدی صندوق";
             this.MnuAnbar.Click += new System.EventHandler(this.MnuAnbar_Click);
+            // 
+            // MnuBedehiAshkhas
+            // 
+            this.MnuBedehiAshkhas.Name = "MnuBedehiAshkhas";
+            this.MnuBedehiAshkhas.Text = "مانده حساب اشخاص";
+            this.MnuBedehiAshkhas.Click += new System.EventHandler(this.MnuBedehiAshkhas_Click);
+            // 
+            // MnuBedehiOthers
+            // 
+            this.MnuBedehiOthers.Name = "MnuBedehiOthers";
+            this.MnuBedehiOthers.Text = "مانده سایر حساب ها";
+            this.MnuBedehiOthers.Click += new System.EventHandler(this.MnuBedehiOthers_Click);
             // 
             // PnlSide
             // 
@@ -236,6 +250,8 @@ namespace Arz
         private System.Windows.Forms.ToolStripMenuItem MnuSMS;
         private System.Windows.Forms.ToolStripMenuItem MnuVosouli;
         private System.Windows.Forms.ToolStripMenuItem MnuAnbar;
+        private System.Windows.Forms.ToolStripMenuItem MnuBedehiAshkhas;
+        private System.Windows.Forms.ToolStripMenuItem MnuBedehiOthers;
         private System.Windows.Forms.Panel PnlSide;
         private Arz.Classes.VerticalButton BtnSideHesabha;
     }
