@@ -21,6 +21,9 @@ namespace Arz
             this.MnuExit = new System.Windows.Forms.ToolStripMenuItem();
             this.MnuBase = new System.Windows.Forms.ToolStripMenuItem();
             this.MnuArzList = new System.Windows.Forms.ToolStripMenuItem();
+            this.MnuHesabha = new System.Windows.Forms.ToolStripMenuItem();
+            this.MnuPayPersonList = new System.Windows.Forms.ToolStripMenuItem();
+            this.MnuSavePicturePath = new System.Windows.Forms.ToolStripMenuItem();
             this.MnuOperations = new System.Windows.Forms.ToolStripMenuItem();
             this.MnuBuy = new System.Windows.Forms.ToolStripMenuItem();
             this.MnuSell = new System.Windows.Forms.ToolStripMenuItem();
@@ -34,8 +37,15 @@ namespace Arz
             this.MnuSMS = new System.Windows.Forms.ToolStripMenuItem();
             this.MnuVosouli = new System.Windows.Forms.ToolStripMenuItem();
             this.MnuAnbar = new System.Windows.Forms.ToolStripMenuItem();
+            this.MnuTasvieh = new System.Windows.Forms.ToolStripMenuItem();
+            this.MnuRestartDB = new System.Windows.Forms.ToolStripMenuItem();
+            this.MnuVam = new System.Windows.Forms.ToolStripMenuItem();
+            this.MnuSendSMS = new System.Windows.Forms.ToolStripMenuItem();
+            this.MnuSMSPanel = new System.Windows.Forms.ToolStripMenuItem();
+            this.MnuEmailSetting = new System.Windows.Forms.ToolStripMenuItem();
             this.MnuBedehiAshkhas = new System.Windows.Forms.ToolStripMenuItem();
             this.MnuBedehiOthers = new System.Windows.Forms.ToolStripMenuItem();
+            this.MnuSelFactors = new System.Windows.Forms.ToolStripMenuItem();
             this.PnlSide = new System.Windows.Forms.Panel();
             this.BtnSideHesabha = new Arz.Classes.VerticalButton();
             this.menuStrip1.SuspendLayout();
@@ -60,7 +70,9 @@ namespace Arz
             // 
             this.MnuFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.MnuUpdateDB,
-            this.MnuExit});
+            this.MnuExit,
+            this.MnuRestartDB,
+            this.MnuVam});
             this.MnuFile.Name = "MnuFile";
             this.MnuFile.Text = "فایل";
             // 
@@ -79,7 +91,10 @@ namespace Arz
             // MnuBase
             // 
             this.MnuBase.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.MnuArzList});
+            this.MnuArzList,
+            this.MnuHesabha,
+            this.MnuPayPersonList,
+            this.MnuSavePicturePath});
             this.MnuBase.Name = "MnuBase";
             this.MnuBase.Text = "اطلاعات پایه";
             // 
@@ -89,6 +104,24 @@ namespace Arz
             this.MnuArzList.Text = "لیست ارزها";
             this.MnuArzList.Click += new System.EventHandler(this.MnuArzList_Click);
             // 
+            // MnuHesabha
+            // 
+            this.MnuHesabha.Name = "MnuHesabha";
+            this.MnuHesabha.Text = "لیست حساب ها";
+            this.MnuHesabha.Click += new System.EventHandler(this.MnuHesabha_Click);
+            // 
+            // MnuPayPersonList
+            // 
+            this.MnuPayPersonList.Name = "MnuPayPersonList";
+            this.MnuPayPersonList.Text = "لیست افراد تحویل گیرنده";
+            this.MnuPayPersonList.Click += new System.EventHandler(this.MnuPayPersonList_Click);
+            // 
+            // MnuSavePicturePath
+            // 
+            this.MnuSavePicturePath.Name = "MnuSavePicturePath";
+            this.MnuSavePicturePath.Text = "مسیر ذخیره سازی عکس";
+            this.MnuSavePicturePath.Click += new System.EventHandler(this.MnuSavePicturePath_Click);
+            // 
             // MnuOperations
             // 
             this.MnuOperations.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -96,7 +129,9 @@ namespace Arz
             this.MnuSell,
             this.MnuExchange,
             this.MnuConvertor,
-            this.MnuVosouli});
+            this.MnuTasvieh,
+            this.MnuVosouli,
+            this.MnuSelFactors});
             this.MnuOperations.Name = "MnuOperations";
             this.MnuOperations.Text = "عملیات";
             // 
@@ -163,6 +198,10 @@ namespace Arz
             // 
             // MnuSMS
             // 
+            this.MnuSMS.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MnuSendSMS,
+            this.MnuSMSPanel,
+            this.MnuEmailSetting});
             this.MnuSMS.Name = "MnuSMS";
             this.MnuSMS.Text = "پیامک و ایمیل";
             // 
@@ -178,6 +217,42 @@ namespace Arz
             this.MnuAnbar.Text = "موجودی نقدی صندوق";
             this.MnuAnbar.Click += new System.EventHandler(this.MnuAnbar_Click);
             // 
+            // MnuTasvieh
+            // 
+            this.MnuTasvieh.Name = "MnuTasvieh";
+            this.MnuTasvieh.Text = "انتقال وجه";
+            this.MnuTasvieh.Click += new System.EventHandler(this.MnuTasvieh_Click);
+            // 
+            // MnuRestartDB
+            // 
+            this.MnuRestartDB.Name = "MnuRestartDB";
+            this.MnuRestartDB.Text = "حذف اسناد و شروع مجدد";
+            this.MnuRestartDB.Click += new System.EventHandler(this.MnuRestartDB_Click);
+            // 
+            // MnuVam
+            // 
+            this.MnuVam.Name = "MnuVam";
+            this.MnuVam.Text = "فعالسازی نرم افزار";
+            this.MnuVam.Click += new System.EventHandler(this.MnuVam_Click);
+            // 
+            // MnuSendSMS
+            // 
+            this.MnuSendSMS.Name = "MnuSendSMS";
+            this.MnuSendSMS.Text = "ارسال پیامک";
+            this.MnuSendSMS.Click += new System.EventHandler(this.MnuSendSMS_Click);
+            // 
+            // MnuSMSPanel
+            // 
+            this.MnuSMSPanel.Name = "MnuSMSPanel";
+            this.MnuSMSPanel.Text = "مشخصات پنل پیامک";
+            this.MnuSMSPanel.Click += new System.EventHandler(this.MnuSMSPanel_Click);
+            // 
+            // MnuEmailSetting
+            // 
+            this.MnuEmailSetting.Name = "MnuEmailSetting";
+            this.MnuEmailSetting.Text = "تنظیمات ارسال ایمیل";
+            this.MnuEmailSetting.Click += new System.EventHandler(this.MnuEmailSetting_Click);
+            // 
             // MnuBedehiAshkhas
             // 
             this.MnuBedehiAshkhas.Name = "MnuBedehiAshkhas";
@@ -189,6 +264,12 @@ namespace Arz
             this.MnuBedehiOthers.Name = "MnuBedehiOthers";
             this.MnuBedehiOthers.Text = "مانده سایر حساب ها";
             this.MnuBedehiOthers.Click += new System.EventHandler(this.MnuBedehiOthers_Click);
+            // 
+            // MnuSelFactors
+            // 
+            this.MnuSelFactors.Name = "MnuSelFactors";
+            this.MnuSelFactors.Text = "لیست اسناد";
+            this.MnuSelFactors.Click += new System.EventHandler(this.MnuSelFactors_Click);
             // 
             // PnlSide
             // 
@@ -210,6 +291,7 @@ namespace Arz
             this.BtnSideHesabha.TabIndex = 0;
             this.BtnSideHesabha.UseVisualStyleBackColor = false;
             this.BtnSideHesabha.VirticalText = "لیست حساب ها";
+            this.BtnSideHesabha.Click += new System.EventHandler(this.MnuHesabha_Click);
             // 
             // FrmMain
             // 
@@ -237,6 +319,9 @@ namespace Arz
         private System.Windows.Forms.ToolStripMenuItem MnuExit;
         private System.Windows.Forms.ToolStripMenuItem MnuBase;
         private System.Windows.Forms.ToolStripMenuItem MnuArzList;
+        private System.Windows.Forms.ToolStripMenuItem MnuHesabha;
+        private System.Windows.Forms.ToolStripMenuItem MnuPayPersonList;
+        private System.Windows.Forms.ToolStripMenuItem MnuSavePicturePath;
         private System.Windows.Forms.ToolStripMenuItem MnuOperations;
         private System.Windows.Forms.ToolStripMenuItem MnuBuy;
         private System.Windows.Forms.ToolStripMenuItem MnuSell;
@@ -250,8 +335,15 @@ namespace Arz
         private System.Windows.Forms.ToolStripMenuItem MnuSMS;
         private System.Windows.Forms.ToolStripMenuItem MnuVosouli;
         private System.Windows.Forms.ToolStripMenuItem MnuAnbar;
+        private System.Windows.Forms.ToolStripMenuItem MnuTasvieh;
+        private System.Windows.Forms.ToolStripMenuItem MnuRestartDB;
+        private System.Windows.Forms.ToolStripMenuItem MnuVam;
+        private System.Windows.Forms.ToolStripMenuItem MnuSendSMS;
+        private System.Windows.Forms.ToolStripMenuItem MnuSMSPanel;
+        private System.Windows.Forms.ToolStripMenuItem MnuEmailSetting;
         private System.Windows.Forms.ToolStripMenuItem MnuBedehiAshkhas;
         private System.Windows.Forms.ToolStripMenuItem MnuBedehiOthers;
+        private System.Windows.Forms.ToolStripMenuItem MnuSelFactors;
         private System.Windows.Forms.Panel PnlSide;
         private Arz.Classes.VerticalButton BtnSideHesabha;
     }

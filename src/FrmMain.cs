@@ -129,6 +129,53 @@ namespace Arz
             ShowChild(new MoaMelat.FrmAnbarSelect());
         }
 
+        private void MnuHesabha_Click(object sender, EventArgs e)
+        {
+            ShowChild(new Base.FrmHesabha());
+        }
+
+        private void MnuPayPersonList_Click(object sender, EventArgs e)
+        {
+            ShowChild(new Main.FrmPayPersonList());
+        }
+
+        private void MnuSavePicturePath_Click(object sender, EventArgs e)
+        {
+            ShowChild(new Manage.FrmSavePicturePath());
+        }
+
+        private void MnuTasvieh_Click(object sender, EventArgs e)
+        {
+            Main.Tasvieh.FrmTasvieh frm = new Main.Tasvieh.FrmTasvieh();
+            frm.PostID = -1;
+            ShowChild(frm);
+        }
+
+        private void MnuRestartDB_Click(object sender, EventArgs e)
+        {
+            ShowChild(new Manage.FrmRestartDB());
+        }
+
+        private void MnuVam_Click(object sender, EventArgs e)
+        {
+            ShowChild(new FrmVam());
+        }
+
+        private void MnuSendSMS_Click(object sender, EventArgs e)
+        {
+            ShowChild(new SMSForms.FrmSendSMS());
+        }
+
+        private void MnuSMSPanel_Click(object sender, EventArgs e)
+        {
+            ShowChild(new SMSForms.FrmSMSPanel());
+        }
+
+        private void MnuEmailSetting_Click(object sender, EventArgs e)
+        {
+            ShowChild(new SMSForms.FrmEmailSetting());
+        }
+
         private void MnuBedehiAshkhas_Click(object sender, EventArgs e)
         {
             Reports.FrmBedehiRialiConditions frm = new Reports.FrmBedehiRialiConditions();
@@ -141,6 +188,11 @@ namespace Arz
             Reports.FrmBedehiRialiConditions frm = new Reports.FrmBedehiRialiConditions();
             frm.CustType = "Not";
             ShowChild(frm);
+        }
+
+        private void MnuSelFactors_Click(object sender, EventArgs e)
+        {
+            ShowChild(new Main.FrmSelFactors());
         }
 
         private void MnuExit_Click(object sender, EventArgs e)

@@ -7,5 +7,10 @@ namespace Arz.ArzDataDataSetTableAdapters
         {
             return ScalarValue("SELECT BackupPath FROM TblBackupPath WHERE ID = ?", p1) as string;
         }
+
+        public int UpdateQuery(string BackupPath, int ID)
+        {
+            return Execute("UPDATE TblBackupPath SET BackupPath = ? WHERE ID = ?", BackupPath, ID);
+        }
     }
 }

@@ -169,7 +169,7 @@ namespace Arz.Base
                 {
                     tblHesabTableAdapter1.UpdateQuery(PostID, TempCustName, HesabNo, HesabBank, HesabShobe, PosID, HesabType, 0, Sheba, Kart, SortValue, PostHesabID);
                     tblCustomerTableAdapter1.UpdateQuery(NationCode, CustName, Tel1, Mob1, Tel2, Mob2, Address1, Address2, null,
-                        EmailAddress, CustType, "", PostID);
+                        EmailAddress, CustType, StaffImgS, PostID);
                     arzDataDataSet1.AcceptChanges();
 
                     new MyMessageBox(".عملیات با موفقیت انجام شد", "پیام");
@@ -180,7 +180,7 @@ namespace Arz.Base
                     // The photo file is named after the customer ID, so customer 57 gets
                     // "...\Photos\57.jpg". CurrentProgPath is set only where IsPicSelected becomes
                     // true.
-                    StaffImgS = CurrentProgPath + "\\" + PostID + ".jpg";
+                    StaffImgS = System.IO.Path.Combine(CurrentProgPath, PostID + ".jpg");
                     // The path is stored before the file is written, and an error while writing is
                     // ignored.
                     tblCustomerTableAdapter1.UpdateQuery(NationCode, CustName, Tel1, Mob1, Tel2, Mob2, Address1, Address2, null, EmailAddress, CustType, StaffImgS, PostID);
@@ -250,7 +250,7 @@ namespace Arz.Base
                     PicPhoto.Image = new Bitmap(openFileDialog1.FileName);
                     string Qq = openFileDialog1.FileName;
                     // Photos go in a "Photos" subfolder, which is created if absent.
-                    CurrentProgPath = PublicVar.SavePicturePath + "\\Photos";
+                    CurrentProgPath = System.IO.Path.Combine(PublicVar.SavePicturePath, "Photos");
                     if (!System.IO.Directory.Exists(CurrentProgPath))
                     {
                         System.IO.Directory.CreateDirectory(CurrentProgPath);
@@ -259,6 +259,13 @@ namespace Arz.Base
 
                 }
             }
+        }
+
+        private void PicPhoto_DoubleClick(object sender, EventArgs e)
+        {
+            Main.FrmShowPhoto F = new Main.FrmShowPhoto();
+            F.img = PicPhoto.Image;
+            F.ShowDialog();
         }
 
         protected override void Dispose(bool disposing)
@@ -487,6 +494,7 @@ namespace Arz.Base
             resources.ApplyResources(PicPhoto, "PicPhoto");
             PicPhoto.Name = "PicPhoto";
             PicPhoto.TabStop = false;
+            PicPhoto.DoubleClick += new EventHandler(PicPhoto_DoubleClick);
             // 
             // label10
             // 

@@ -37,6 +37,7 @@ namespace Arz.Main
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.label16 = new System.Windows.Forms.Label();
             this.BtnSarchPerson = new System.Windows.Forms.Button();
+            this.BtnSelCustomer = new System.Windows.Forms.Button();
             this.CmbName1 = new System.Windows.Forms.ComboBox();
             this.tblHesabBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.TxtMablaghArzBes = new System.Windows.Forms.TextBox();
@@ -148,6 +149,7 @@ namespace Arz.Main
             // 
             this.groupBox1.Controls.Add(this.label16);
             this.groupBox1.Controls.Add(this.BtnSarchPerson);
+            this.groupBox1.Controls.Add(this.BtnSelCustomer);
             this.groupBox1.Controls.Add(this.CmbName1);
             this.groupBox1.Controls.Add(this.label3);
             this.groupBox1.Controls.Add(this.TxtTozihat);
@@ -182,6 +184,14 @@ namespace Arz.Main
             this.BtnSarchPerson.Name = "BtnSarchPerson";
             this.BtnSarchPerson.UseVisualStyleBackColor = false;
             this.BtnSarchPerson.Click += new System.EventHandler(this.BtnSarchPerson_Click);
+            // 
+            // BtnSelCustomer
+            // 
+            resources.ApplyResources(this.BtnSelCustomer, "BtnSelCustomer");
+            this.BtnSelCustomer.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.BtnSelCustomer.Name = "BtnSelCustomer";
+            this.BtnSelCustomer.UseVisualStyleBackColor = true;
+            this.BtnSelCustomer.Click += new System.EventHandler(this.BtnSelCustomer_Click);
             // 
             // CmbName1
             // 
@@ -415,5 +425,6 @@ namespace Arz.Main
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label16;
         private System.Windows.Forms.Button BtnSarchPerson;
+        private System.Windows.Forms.Button BtnSelCustomer;
     }
 }

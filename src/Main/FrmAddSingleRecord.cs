@@ -26,7 +26,7 @@ namespace Arz.Main
             InitializeComponent();
             need = new Arz.Classes.Need();
             need.init(this);
-            need.only_number(new Control[] { TxtFee, TxtMablaghArzBed});
+            need.only_number(new Control[] { TxtFee, TxtMablaghArzBed, TxtMablaghArzBes});
         }
 
         private void BtnCustomer_Click(object sender, EventArgs e)
@@ -68,6 +68,9 @@ namespace Arz.Main
 
         private void FrmAddSingleRecord_Load(object sender, EventArgs e)
         {
+            // The fill below selects the first account, and CmbName1_SelectedIndexChanged then
+            // overwrites HesabID, so the caller's account is kept here.
+            int hesabID = HesabID;
             tblHesabTableAdapter.Fill(this.arzDataDataSet.TblHesab, true);
             tblArzTableAdapter.Fill(this.arzDataDataSet.TblArz);
 
@@ -79,12 +82,12 @@ namespace Arz.Main
 
             if (PostID != -1)
             {
-                CmbName1.SelectedValue = HesabID;
+                CmbName1.SelectedValue = hesabID;
                 TxtTozihat.Text = Tozihat;
                 // Setting this text raises TxtTedad_TextChanged, which reformats it with two
                 // decimals.
-                TxtMablaghArzBed.Text = MablaghArzBed.ToString("N0");
-                TxtMablaghArzBes.Text = MablaghArzBes.ToString("N0");
+                TxtMablaghArzBed.Text = MablaghArzBed.ToString();
+                TxtMablaghArzBes.Text = MablaghArzBes.ToString();
             }
         }
 
@@ -148,12 +151,13 @@ namespace Arz.Main
 
         private void TxtTedad_TextChanged(object sender, EventArgs e)
         {
-            if (TxtMablaghArzBed.Text != String.Empty)
+            TextBox box = (TextBox)sender;
+            if (box.Text != String.Empty)
             {
                 // For example, "1250" becomes "1,250.00". The caret moves before ".00" so typing
                 // continues in the whole part.
-                TxtMablaghArzBed.Text = String.Format("{0:N2}", decimal.Parse(TxtMablaghArzBed.Text.Replace(",", "")));
-                TxtMablaghArzBed.Select(TxtMablaghArzBed.TextLength - 3, 0);
+                box.Text = String.Format("{0:N2}", decimal.Parse(box.Text.Replace(",", "")));
+                box.Select(box.TextLength - 3, 0);
             }
         }
 

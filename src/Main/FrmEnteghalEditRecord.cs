@@ -162,7 +162,6 @@ namespace Arz.Main
 
         private void FrmEnteghalEditRecord_KeyDown(object sender, KeyEventArgs e)
         {
-            e.Handled = true;
             if (e.KeyCode == Keys.Return)
                 BtnSave_Click(null, null);
             else if (e.KeyCode == Keys.Escape)
@@ -171,6 +170,9 @@ namespace Arz.Main
                 BtnSarchPerson_Click(null, null);
             else if (e.KeyCode == Keys.F4)
                 BtnSarchPerson2_Click(null, null);
+            else
+                return;
+            e.Handled = true;
             
         }
         #endregion

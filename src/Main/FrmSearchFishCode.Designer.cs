@@ -109,6 +109,7 @@ namespace Arz.Main
             this.dataGridView1.CellMouseClick += new DataGridViewCellMouseEventHandler(this.dataGridView1_CellMouseClick);
             this.searchFishCodeBindingSource.DataMember = "SearchFishCode";
             this.searchFishCodeBindingSource.DataSource = this.dataSetReports;
+            this.searchFishCodeBindingSource.ListChanged += new ListChangedEventHandler(this.searchFishCodeBindingSource_ListChanged);
             this.dataSetReports.DataSetName = "DataSetReports";
             this.dataSetReports.SchemaSerializationMode = SchemaSerializationMode.IncludeSchema;
             resources.ApplyResources(this.label4, "label4");
@@ -132,6 +133,7 @@ namespace Arz.Main
             base.Controls.Add(this.label4);
             base.Controls.Add(this.panel1);
             base.FormBorderStyle = FormBorderStyle.Fixed3D;
+            base.KeyPreview = true;
             base.MaximizeBox = false;
             base.MinimizeBox = false;
             base.Name = "FrmSearchFishCode";

@@ -111,7 +111,6 @@ namespace Arz.Main
             // 
             this.selectHesabBindingSource.DataMember = "SelectHesab";
             this.selectHesabBindingSource.DataSource = this.arzDataDataSet;
-            this.selectHesabBindingSource.Sort = "SortValue";
             // 
             // arzDataDataSet
             // 
@@ -249,6 +248,8 @@ namespace Arz.Main
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.selectHesabBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.arzDataDataSet)).EndInit();
+            // After EndInit: Mono's BindingSource refuses a sort before its list is made.
+            this.selectHesabBindingSource.Sort = "SortValue";
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -145,26 +145,29 @@ namespace System.Data.OleDb
         private static readonly Regex AutoColumn = new Regex(
             @"(?<=[(,]\s*)(\[[^\]]+\]|\w+)\s+(?:AUTOINCREMENT|COUNTER)\b(?:\s*\(\s*\d+\s*,\s*\d+\s*\))?[^,)]*", Opt);
         private static readonly Regex TextType = new Regex(@"(?<=(?:^|[(,])\s*(?:\[[^\]]+\]|\w+)\s+)(?:STRING|MEMO)\b", Opt);
+        private static readonly Regex BinaryType = new Regex(@"(?<=(?:^|[(,])\s*(?:\[[^\]]+\]|\w+)\s+)LONGBINARY\b", Opt);
         private static readonly Regex AlterAdd = new Regex(
             @"^\s*ALTER\s+TABLE\s+(\[[^\]]+\]|\S+)\s+ADD\s+(?:COLUMN\s+)?(?!CONSTRAINT\b)(.*?)[\s;]*$", Opt);
 
         /// <summary>Jet DDL that SQLite refuses or misreads, rewritten; everything else unchanged.
         /// CREATE TABLE: "x AUTOINCREMENT|COUNTER ..." -> "x INTEGER PRIMARY KEY AUTOINCREMENT";
         /// the types STRING/MEMO -> TEXT (SQLite would give them NUMERIC affinity, turning "0912"
-        /// into 912). ALTER TABLE t ADD a x, b y -> one ALTER TABLE t ADD COLUMN per column.</summary>
+        /// into 912); LONGBINARY -> BLOB (Mono.Data.Sqlite reads that type name as Object, which a
+        /// byte[] DataColumn refuses on Fill). ALTER TABLE t ADD a x, b y -> one ALTER TABLE t ADD
+        /// COLUMN per column.</summary>
         internal static List<string> Translate(string sql)
         {
             var result = new List<string>();
             if (CreateTable.IsMatch(sql))
             {
                 sql = AutoColumn.Replace(sql, "$1 INTEGER PRIMARY KEY AUTOINCREMENT");
-                result.Add(TextType.Replace(sql, "TEXT"));
+                result.Add(BinaryType.Replace(TextType.Replace(sql, "TEXT"), "BLOB"));
                 return result;
             }
             Match m = AlterAdd.Match(sql);
             if (!m.Success) { result.Add(sql); return result; }
             foreach (string column in SplitTopLevel(m.Groups[2].Value))
-                result.Add("ALTER TABLE " + m.Groups[1].Value + " ADD COLUMN " + TextType.Replace(column.Trim(), "TEXT"));
+                result.Add("ALTER TABLE " + m.Groups[1].Value + " ADD COLUMN " + BinaryType.Replace(TextType.Replace(column.Trim(), "TEXT"), "BLOB"));
             return result;
         }
 

@@ -181,6 +181,52 @@ namespace Arz.Main.Tasvieh
             return false;
         }
 
+        private void BtnSarchPerson_Click(object sender, EventArgs e)
+        {
+            FrmSearchPerson frm = new FrmSearchPerson();
+            frm.ShowDialog();
+            if (frm.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                this.CmbName1.SelectedValue = frm.HesabID;
+            }
+        }
+
+        private void BtnSarchPerson2_Click(object sender, EventArgs e)
+        {
+            FrmSearchPerson frm = new FrmSearchPerson();
+            frm.ShowDialog();
+            if (frm.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                this.CmbName2.SelectedValue = frm.HesabID;
+            }
+        }
+
+        private void BtnConvertor_Click(object sender, EventArgs e)
+        {
+            FrmConvertor frm = new FrmConvertor();
+            frm.Show();
+        }
+
+        private void TxtTedad_TextChanged(object sender, EventArgs e)
+        {
+            if (TxtTedad.TextLength > 0 && TxtTedad.Text != "0")
+                BtnSave1.Enabled = true;
+            else
+                BtnSave1.Enabled = false;
+
+            try
+            {
+                if (TxtTedad.Text != string.Empty)
+                {
+                    TxtTedad.Text = string.Format("{0:N2}", decimal.Parse(TxtTedad.Text.Replace(",", "")));
+                    TxtTedad.Select(TxtTedad.TextLength - 3, 0);
+                }
+            }
+            catch { }
+            DigitToAlfabet dtoa = new DigitToAlfabet();
+            this.LblPrice.Text = dtoa.GetFigures(TxtTedad.Text);
+        }
+
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>
@@ -302,6 +348,7 @@ namespace Arz.Main.Tasvieh
             this.BtnSarchPerson2.Size = new System.Drawing.Size(29, 27);
             this.BtnSarchPerson2.TabIndex = 239;
             this.BtnSarchPerson2.UseVisualStyleBackColor = false;
+            this.BtnSarchPerson2.Click += new System.EventHandler(this.BtnSarchPerson2_Click);
             // 
             // label16
             // 
@@ -328,6 +375,7 @@ namespace Arz.Main.Tasvieh
             this.BtnSarchPerson.Size = new System.Drawing.Size(29, 27);
             this.BtnSarchPerson.TabIndex = 237;
             this.BtnSarchPerson.UseVisualStyleBackColor = false;
+            this.BtnSarchPerson.Click += new System.EventHandler(this.BtnSarchPerson_Click);
             // 
             // TxtFishCode
             // 
@@ -364,6 +412,7 @@ namespace Arz.Main.Tasvieh
             this.BtnConvertor.Size = new System.Drawing.Size(37, 30);
             this.BtnConvertor.TabIndex = 233;
             this.BtnConvertor.UseVisualStyleBackColor = false;
+            this.BtnConvertor.Click += new System.EventHandler(this.BtnConvertor_Click);
             // 
             // LblPrice
             // 
@@ -379,6 +428,7 @@ namespace Arz.Main.Tasvieh
             // 
             this.comboBox5.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
             this.comboBox5.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.comboBox5.DataSource = this.tblArzBindingSource;
             this.comboBox5.DisplayMember = "ArzDesc";
             this.comboBox5.Font = new System.Drawing.Font("Shabnam", 10F);
             this.comboBox5.ForeColor = System.Drawing.Color.MediumBlue;
@@ -436,6 +486,7 @@ namespace Arz.Main.Tasvieh
             this.TxtTedad.Size = new System.Drawing.Size(133, 26);
             this.TxtTedad.TabIndex = 226;
             this.TxtTedad.Text = "0";
+            this.TxtTedad.TextChanged += new System.EventHandler(this.TxtTedad_TextChanged);
             // 
             // label4
             // 
@@ -493,6 +544,7 @@ namespace Arz.Main.Tasvieh
             this.CmbName2.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
             this.CmbName2.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
             this.CmbName2.BackColor = System.Drawing.Color.Honeydew;
+            this.CmbName2.DataSource = this.tblHesabBindingSource1;
             this.CmbName2.DisplayMember = "HesabName";
             this.CmbName2.DropDownHeight = 300;
             this.CmbName2.Font = new System.Drawing.Font("Shabnam", 10F);
@@ -523,6 +575,7 @@ namespace Arz.Main.Tasvieh
             this.CmbName1.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
             this.CmbName1.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
             this.CmbName1.BackColor = System.Drawing.Color.LavenderBlush;
+            this.CmbName1.DataSource = this.tblHesabBindingSource;
             this.CmbName1.DisplayMember = "HesabName";
             this.CmbName1.Font = new System.Drawing.Font("Shabnam", 10F);
             this.CmbName1.ForeColor = System.Drawing.Color.MediumBlue;
