@@ -70,9 +70,9 @@ namespace Arz
             // 
             this.MnuFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.MnuUpdateDB,
-            this.MnuExit,
             this.MnuRestartDB,
-            this.MnuVam});
+            this.MnuVam,
+            this.MnuExit});
             this.MnuFile.Name = "MnuFile";
             this.MnuFile.Text = "فایل";
             // 
