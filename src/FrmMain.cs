@@ -11,7 +11,7 @@ namespace Arz
         public FrmMain()
         {
             InitializeComponent();
-            Application.Idle += this.SelectShownComboItems;
+            this.Load += (s, a) => Application.Idle += this.SelectShownComboItems;
             this.FormClosed += (s, a) => Application.Idle -= this.SelectShownComboItems;
         }
 

@@ -36,17 +36,38 @@ namespace Arz.Tests
         }
 
         [Fact]
-        public void Database_update_menu_steps_report_once_then_refuse()
+        public void Database_update_menu_item_adds_the_columns_its_four_steps_name()
         {
-            var closer = new FormCloser();
-            var db = new UpdateDBClass();
-            using (closer)
-            {
-                db.ChekForTblArzSortValue();
-                db.TblSarafiDecimalDigit();
-            }
-            TestDb.Query("SELECT SortValue FROM TblArz");
+            using (new FormCloser())
+                TestDb.Call(new FrmMain(), "MnuUpdateDB_Click", null, null);
+            Assert.Equal(0, TestDb.Scalar("SELECT Count(*) FROM TblArz WHERE SortValue <> 0"));
+            TestDb.Query("SELECT Ayar, Vazn, OjratGeram, Mandeh FROM TblArz");
             Assert.Equal(0, TestDb.Scalar("SELECT DecimalDigit FROM TblSarafi WHERE IDSarafi = 1"));
+        }
+
+        [Fact]
+        public void Main_window_selects_the_item_a_bound_combo_box_shows()
+        {
+            TestDb.Exec("INSERT INTO TblArz (ArzName, ArzDesc) VALUES ('USD', 'دلار'), ('EUR', 'یورو')");
+            TestDb.Exec("INSERT INTO TblHesab (HesabName, IsActive, SortValue) VALUES ('علی', 1, 0), ('رضا', 1, 0)");
+            FrmSplash.LoadPublicVar();
+            var main = new FrmMain();
+            ComboBox combo = null;
+            var timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                timer.Stop();
+                combo = (ComboBox)TestDb.Field(main.MdiChildren.Single(), "CmbName1");
+                main.Close();
+            };
+            main.Shown += (s, e) =>
+            {
+                TestDb.Call(main, "MnuBuy_Click", null, null);
+                timer.Start();
+            };
+            Application.Run(main);
+            Assert.Equal(0, combo.SelectedIndex);
+            Assert.NotNull(combo.SelectedValue);
         }
 
         static bool Login(string user, string pass, FormCloser closer)
