@@ -98,18 +98,10 @@ namespace Arz.Tests
                 s => s.Value is BindingSource ? ((DataView)((BindingSource)s.Value).List).ToTable() : (DataTable)s.Value);
         }
 
-        // The currency list shows its first item, which the main window selects once shown.
-        static FrmBedehiRialiConditions Conditions(string custType)
+        static FrmBedehiRiali Balances(string custType, Action<FrmBedehiRialiConditions> choose = null)
         {
             var cond = new FrmBedehiRialiConditions { CustType = custType };
             cond.Show();
-            ((ComboBox)TestDb.Field(cond, "CmbArz")).SelectedIndex = 0;
-            return cond;
-        }
-
-        static FrmBedehiRiali Balances(string custType, Action<FrmBedehiRialiConditions> choose = null)
-        {
-            var cond = Conditions(custType);
             if (choose != null)
                 choose(cond);
             TestDb.Call(cond, "BtnOK_Click", null, null);
@@ -151,7 +143,8 @@ namespace Arz.Tests
         [Fact]
         public void Preview_shows_the_same_balances()
         {
-            var cond = Conditions("%اشخاص%");
+            var cond = new FrmBedehiRialiConditions { CustType = "%اشخاص%" };
+            cond.Show();
             var sources = Modal(() => TestDb.Call(cond, "FrmPreview_Click", null, null), Sources);
             Assert.Equal(new[] { "رضا دلار 40", "علی دلار -140", "علی ریال 5000000" },
                 Rows(sources["DataSet1"], "CustName", "ArzName", "MandeBedehi"));

@@ -26,9 +26,9 @@ namespace Arz.Reports
             // nothing out.
             Frm.SDate = "0000/00/00";
             Frm.EDate = "9999/99/99";
-            // This unboxing cast runs even when all currencies are chosen, and it throws if
-            // SelectedValue is null.
-            Frm.ArzID = (int)CmbArz.SelectedValue;
+            // This runs even when all currencies are chosen. Load clears the list's text, so
+            // SelectedValue stays null until a currency is picked, which gives 0.
+            Frm.ArzID = Convert.ToInt32(CmbArz.SelectedValue);
             Frm.CustType = CustType;
             // check1 means all balances and check2 means all currencies. 0 is both; 1 is debtors
             // or creditors across all currencies; 2 is one currency with all balances; 3 is one
@@ -81,7 +81,7 @@ namespace Arz.Reports
             var Frm = new FrmBedehiRialiReport();
             Frm.SDate = "0000/00/00";
             Frm.EDate = "9999/99/99";
-            Frm.ArzID = (int)CmbArz.SelectedValue;
+            Frm.ArzID = Convert.ToInt32(CmbArz.SelectedValue);
             Frm.CustType = CustType;
             if ((check1.Checked) && (check2.Checked)) Frm.RptType = "0";
             if ((!check1.Checked) && (check2.Checked))
