@@ -1,8 +1,8 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
 using System.Globalization;
 using System.Windows.Forms;
+using Arz.ArzDataDataSetTableAdapters;
 using Arz.Classes;
 
 namespace Arz
@@ -77,19 +77,6 @@ namespace Arz
             db.ChekForTblFactorUserID();
         }
 
-        private static DataTable Select(string sql)
-        {
-            DataTable dt = new DataTable();
-            using (OleDbCommand myCmm = new OleDbCommand(sql, new OleDbConnection(Arz.Properties.Settings.Default.ArzDataConnectionString)))
-                new OleDbDataAdapter(myCmm).Fill(dt);
-            return dt;
-        }
-
-        private static string Field(DataRow row, string column)
-        {
-            return row.Table.Columns.Contains(column) ? row[column].ToString() : "";
-        }
-
         /// <summary>
         /// Today's date and time in the Persian calendar, the first days of this month and year,
         /// the exchange office's details (TblSarafi row 1) and the backup folder.
@@ -105,22 +92,21 @@ namespace Arz
             PublicVar.FirstDateOfMonth = year + "/" + month + "/01";
             PublicVar.FirstDateOfYear = year + "/01/01";
 
-            DataTable sarafi = Select("SELECT * FROM TblSarafi WHERE IDSarafi = 1");
+            ArzDataDataSet.TblSarafiDataTable sarafi = new ArzDataDataSet.TblSarafiDataTable();
+            new TblSarafiTableAdapter().FillBy(sarafi, 1);
             if (sarafi.Rows.Count > 0)
             {
                 DataRow row = sarafi.Rows[0];
-                PublicVar.SName = Field(row, "SName");
-                PublicVar.SAddress = Field(row, "SAddress");
-                PublicVar.STel = Field(row, "STel");
-                PublicVar.SParvanehNo = Field(row, "SParvanehNo");
-                PublicVar.NationalityteCode = Field(row, "NationalityteCode");
-                PublicVar.DateKind = Field(row, "DateKind");
-                PublicVar.SarafiPicture = Field(row, "SarafiPicture");
-                int digit;
-                PublicVar.DecimalDigit = int.TryParse(Field(row, "DecimalDigit"), out digit) ? digit : 0;
+                PublicVar.SName = row["SName"].ToString();
+                PublicVar.SAddress = row["SAddress"].ToString();
+                PublicVar.STel = row["STel"].ToString();
+                PublicVar.SParvanehNo = row["SParvanehNo"].ToString();
+                PublicVar.NationalityteCode = row["NationalityteCode"].ToString();
+                PublicVar.DateKind = row["DateKind"].ToString();
+                PublicVar.SarafiPicture = row["SarafiPicture"].ToString();
+                PublicVar.DecimalDigit = row["DecimalDigit"] as int? ?? 0;
             }
-            DataTable backup = Select("SELECT BackupPath FROM TblBackupPath WHERE ID = 1");
-            PublicVar.BackUpPath = backup.Rows.Count > 0 ? backup.Rows[0]["BackupPath"].ToString() : "";
+            PublicVar.BackUpPath = new TblBackupPathTableAdapter().ScalarQuery(1) ?? "";
         }
     }
 }

@@ -36,6 +36,18 @@ namespace Arz.Tests
         }
 
         [Fact]
+        public void Splash_fills_the_public_values_from_today_and_the_exchange_office_row()
+        {
+            FrmSplash.LoadPublicVar();
+            var pc = new System.Globalization.PersianCalendar();
+            Assert.Equal(pc.GetYear(System.DateTime.Now).ToString("0000") + "/01/01", PublicVar.FirstDateOfYear);
+            Assert.Matches(@"^\d{4}/\d{2}/\d{2}$", PublicVar.TodayDate);
+            Assert.Equal("صرافی", PublicVar.SName);
+            Assert.Equal("shamsi", PublicVar.DateKind);
+            Assert.Equal(0, PublicVar.DecimalDigit);
+        }
+
+        [Fact]
         public void Database_update_menu_item_adds_the_columns_its_four_steps_name()
         {
             using (new FormCloser())
