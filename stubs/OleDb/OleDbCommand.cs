@@ -161,14 +161,19 @@ namespace System.Data.OleDb
             if (CreateTable.IsMatch(sql))
             {
                 sql = AutoColumn.Replace(sql, "$1 INTEGER PRIMARY KEY AUTOINCREMENT");
-                result.Add(BinaryType.Replace(TextType.Replace(sql, "TEXT"), "BLOB"));
+                result.Add(Types(sql));
                 return result;
             }
             Match m = AlterAdd.Match(sql);
             if (!m.Success) { result.Add(sql); return result; }
             foreach (string column in SplitTopLevel(m.Groups[2].Value))
-                result.Add("ALTER TABLE " + m.Groups[1].Value + " ADD COLUMN " + BinaryType.Replace(TextType.Replace(column.Trim(), "TEXT"), "BLOB"));
+                result.Add("ALTER TABLE " + m.Groups[1].Value + " ADD COLUMN " + Types(column.Trim()));
             return result;
+        }
+
+        private static string Types(string ddl)
+        {
+            return BinaryType.Replace(TextType.Replace(ddl, "TEXT"), "BLOB");
         }
 
         private static List<string> SplitTopLevel(string s)
