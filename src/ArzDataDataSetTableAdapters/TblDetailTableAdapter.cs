@@ -3,10 +3,6 @@ namespace Arz.ArzDataDataSetTableAdapters
     /// <summary>Reads and writes the voucher lines (TblDetail).</summary>
     public class TblDetailTableAdapter : TableAdapterBase
     {
-        private const string Set =
-            "FKFactorID = ?, FKCustomerID = ?, FkHesabID = ?, FKArzID = ?, Fee = ?, BedArz = ?, BesArz = ?, BedRial = ?, BesRial = ?, " +
-            "TahvilType = ?, TahvilDate = ?, Tozihat = ?, Soud = ?, FishCode = ?";
-
         /// <summary>The 13th value (always 0 at the call sites) goes to Soud.</summary>
         public int Insert(int? FKFactorID, int? FKCustomerID, int? FkHesabID, int? FKArzID, decimal? Fee, decimal? BedArz, decimal? BesArz,
             decimal? BedRial, decimal? BesRial, string TahvilType, string TahvilDate, string Tozihat, decimal? p13, string FishCode)
@@ -20,15 +16,16 @@ namespace Arz.ArzDataDataSetTableAdapters
         public int Update(int? FKFactorID, int? FKCustomerID, int? FkHesabID, int? FKArzID, decimal? Fee, decimal? BedArz, decimal? BesArz,
             decimal? BedRial, decimal? BesRial, string TahvilType, string TahvilDate, string Tozihat, decimal? p13, string FishCode, int Original_DetailID)
         {
-            return Execute("UPDATE TblDetail SET " + Set + " WHERE DetailID = ?",
+            return Execute(
+                "UPDATE TblDetail SET FKFactorID = ?, FKCustomerID = ?, FkHesabID = ?, FKArzID = ?, Fee = ?, BedArz = ?, BesArz = ?, BedRial = ?, " +
+                "BesRial = ?, TahvilType = ?, TahvilDate = ?, Tozihat = ?, Soud = ?, FishCode = ? WHERE DetailID = ?",
                 FKFactorID, FKCustomerID, FkHesabID, FKArzID, Fee, BedArz, BesArz, BedRial, BesRial, TahvilType, TahvilDate, Tozihat, p13, FishCode, Original_DetailID);
         }
 
         public int UpdateByID(int? FKFactorID, int? FKCustomerID, int? FkHesabID, int? FKArzID, decimal? Fee, decimal? BedArz, decimal? BesArz,
             decimal? BedRial, decimal? BesRial, string TahvilType, string TahvilDate, string Tozihat, decimal? p13, string FishCode, int DetailID)
         {
-            return Execute("UPDATE TblDetail SET " + Set + " WHERE DetailID = ?",
-                FKFactorID, FKCustomerID, FkHesabID, FKArzID, Fee, BedArz, BesArz, BedRial, BesRial, TahvilType, TahvilDate, Tozihat, p13, FishCode, DetailID);
+            return Update(FKFactorID, FKCustomerID, FkHesabID, FKArzID, Fee, BedArz, BesArz, BedRial, BesRial, TahvilType, TahvilDate, Tozihat, p13, FishCode, DetailID);
         }
 
         public int DeleteByFactorID(int? FactorID)
