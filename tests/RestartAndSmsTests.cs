@@ -122,18 +122,24 @@ namespace Arz.Tests
                 var info = new ProcessStartInfo("mono", "\"" + exe + "\" " + user + " " + pass + " 8091")
                 {
                     UseShellExecute = false,
-                    RedirectStandardOutput = true
+                    RedirectStandardOutput = true,
+                    RedirectStandardError = true
                 };
                 info.EnvironmentVariables["SMS_SERVER_LOG"] = Log;
                 process = Process.Start(info);
                 string first = process.StandardOutput.ReadLine();
-                Assert.True(first != null && first.StartsWith("SMS server listening"), "SMS stand-in did not start: " + first);
+                if (first == null || !first.StartsWith("SMS server listening"))
+                {
+                    Dispose();
+                    Assert.True(false, "SMS stand-in did not start: " + first + process.StandardError.ReadToEnd());
+                }
             }
 
             public void Dispose()
             {
-                process.Kill();
-                process.WaitForExit();
+                if (!process.HasExited)
+                    process.Kill();
+                process.WaitForExit(10000);
             }
         }
 
