@@ -18,6 +18,13 @@ namespace Arz.Tests
     /// </summary>
     public static class TestDb
     {
+        static TestDb()
+        {
+            // Forms created on xunit's threads must not replace its synchronization context: an
+            // await of the runner would then wait for a message loop that nobody runs.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+        }
+
         public static string Fresh()
         {
             string dir = Path.Combine(Path.GetTempPath(), "arz-test-" + Guid.NewGuid().ToString("N"));
