@@ -104,15 +104,18 @@ namespace Arz.Tests
         }
 
         [Fact]
-        public void Currency_list_saves_new_edited_and_deleted_currencies()
+        public void Currency_list_saves_new_edited_and_deleted_currencies_with_their_sort_values()
         {
             var frm = new Base.FrmArzList();
             TestDb.Call(frm, "FrmArzList_Load", null, null);
             var table = ((ArzDataDataSet)TestDb.Field(frm, "arzDataDataSet")).TblArz;
-            table.Rows.Add(null, "USD", "دلار", 50000m, 51000m);
-            table.Rows.Add(null, "EUR", "یورو", 55000m, 56000m);
-            using (new FormCloser())
+            table.Rows.Add(null, "USD", "دلار", 50000m, 51000m, 2);
+            table.Rows.Add(null, "EUR", "یورو", 55000m, 56000m, 1);
+            var closer = new FormCloser();
+            using (closer)
                 TestDb.Call(frm, "BtnSave_Click", null, null);
+            Assert.Equal(new PublicVar().MsgSuccessFa, closer.Messages.Single());
+            Assert.Equal(new long[] { 1, 2 }, TestDb.Query("SELECT SortValue FROM TblArz ORDER BY ArzName").Rows.Cast<DataRow>().Select(r => System.Convert.ToInt64(r[0])));
             table.Rows[0]["RateKhr"] = 52000m;
             table.Rows[1].Delete();
             using (new FormCloser())
