@@ -207,7 +207,7 @@ namespace Arz.Tests
         }
 
         [Fact]
-        public void Line_editor_formats_each_amount_box_picks_accounts_and_refuses_no_amount()
+        public void Line_editor_formats_each_amount_box_refuses_no_amount_and_saves_the_picked_account()
         {
             var add = new FrmAddSingleRecord { FactorID = 5, FKArzID = 1 };
             add.Show();
@@ -215,27 +215,31 @@ namespace Arz.Tests
             Assert.Equal("1,250.00", add.TxtMablaghArzBes.Text);
             Assert.Equal("0", add.TxtMablaghArzBed.Text);
 
+            Dialogs(() => TestDb.Call(add, "BtnSarchPerson_Click", null, null), d =>
+            {
+                ((FrmSearchPerson)d).HesabID = 1;
+                d.DialogResult = DialogResult.OK;
+            });
+            Assert.Equal(1, Combo(add, "CmbName1").SelectedValue);
+
             Dialogs(() => TestDb.Call(add, "BtnSelCustomer_Click", null, null), d =>
             {
                 var sel = (FrmSelCustomer)d;
-                sel.TxtHesabNo.Text = "111";
+                sel.TxtHesabNo.Text = "222";
                 TestDb.Call(sel, "dataGridView1_CellMouseDoubleClick", null, null);
             });
-            Assert.Equal(new object[] { 1, 1, "علی رضایی" }, new object[] { add.CustID, add.HesabID, add.CustName });
-
-            Dialogs(() => TestDb.Call(add, "BtnSarchPerson_Click", null, null), d =>
-            {
-                ((FrmSearchPerson)d).HesabID = 2;
-                d.DialogResult = DialogResult.OK;
-            });
-            Assert.Equal(2, Combo(add, "CmbName1").SelectedValue);
+            Assert.Equal(new object[] { 2, 2, "صندوق" }, new object[] { add.CustID, add.HesabID, add.CustName });
 
             var messages = new List<string>();
             add.TxtMablaghArzBes.Text = "";
             Dialogs(() => TestDb.Call(add, "BtnOK_Click", null, null), null, messages);
             Assert.Equal(".مبلغ را وارد کنید", messages.Single());
             Assert.Equal(1, TestDb.Scalar("SELECT Count(*) FROM TblDetail WHERE FKFactorID = 5"));
-            add.Close();
+
+            add.TxtMablaghArzBes.Text = "1250";
+            Dialogs(() => TestDb.Call(add, "BtnOK_Click", null, null), null, messages);
+            Assert.Single(messages);
+            Assert.Equal(1, TestDb.Scalar("SELECT Count(*) FROM TblDetail WHERE FKFactorID = 5 AND FKCustomerID = 2 AND FkHesabID = 2 AND BesArz = 1250"));
         }
 
         [Fact]

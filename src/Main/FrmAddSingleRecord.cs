@@ -45,6 +45,7 @@ namespace Arz.Main
                 HesabID = frm.HesabID;
                 CustName = frm.CustName;
                 Tel1 = frm.Tel1;
+                CmbName1.SelectedValue = HesabID;
             }
         }
 
