@@ -126,7 +126,7 @@ namespace Arz
 
         private void MnuAnbar_Click(object sender, EventArgs e)
         {
-            ShowChild(new MoaMelat.FrmAnbarSelect());
+            new MoaMelat.FrmAnbarSelect().ShowDialog(this);
         }
 
         private void MnuHesabha_Click(object sender, EventArgs e)

@@ -131,20 +131,33 @@ namespace Arz.Tests
         }
 
         [Fact]
-        public void Stock_screen_lists_the_rows_of_the_chosen_currency()
+        public void Stock_screen_from_the_menu_lists_the_rows_of_the_chosen_currency_and_cancel_closes_it()
         {
             long[] ids = Stock();
             var main = new FrmMain();
             main.Show();
+            MoaMelat.FrmAnbarSelect frm = null;
+            object[] first = null, chosen = null;
+            var timer = new Timer { Interval = 30 };
+            timer.Tick += (s, e) =>
+            {
+                timer.Stop();
+                frm = Application.OpenForms.OfType<MoaMelat.FrmAnbarSelect>().Single();
+                first = frm.dataGridView1.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value).ToArray();
+                frm.CmbArzID.SelectedValue = (int)usd;
+                chosen = frm.dataGridView1.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value).ToArray();
+                TestDb.Call(frm, "BtnCancel_Click", null, null);
+            };
+            timer.Start();
             TestDb.Call(main, "MnuAnbar_Click", null, null);
-            var frm = (MoaMelat.FrmAnbarSelect)main.MdiChildren.Single();
-            Assert.Equal(new object[] { (int)ids[1] }, frm.dataGridView1.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
-            frm.CmbArzID.SelectedValue = (int)usd;
-            Assert.Equal(new object[] { (int)ids[0], (int)ids[2] }, frm.dataGridView1.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+            Assert.False(frm.Visible);
+            Assert.Equal(new object[] { (int)ids[1] }, first);
+            Assert.Equal(new object[] { (int)ids[0], (int)ids[2] }, chosen);
             Assert.False(frm.dataGridView1.Columns["MeghdarSel"].Visible);
             Assert.Equal("500", Label(frm, "LblKolMojoodi"));
             Assert.Equal("500", Label(frm, "LblMeghdarSelKol"));
             Assert.Equal(25400000, frm.FeeKol);
+            main.Close();
         }
 
         [Fact]
