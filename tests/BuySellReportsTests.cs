@@ -64,14 +64,27 @@ namespace Arz.Tests
             return (T)TestDb.Field(frm, name);
         }
 
-        /// <summary>
-        /// Picks a currency in a bound combo box and runs its TextChanged handler: Mono does not
-        /// raise TextChanged when the selection moves from none to an item.
-        /// </summary>
-        static void Pick(Form frm, string combo, long arzID, string handler)
+        /// <summary>Picks a currency in a bound combo box, the first one right after Load cleared it.</summary>
+        static void Pick(Form frm, string combo, long arzID)
         {
             Get<ComboBox>(frm, combo).SelectedValue = (int)arzID;
-            TestDb.Call(frm, handler, null, null);
+        }
+
+        /// <summary>Whether the label's text is drawn: some of its pixels have its blue fore colour.</summary>
+        static bool Drawn(Label label)
+        {
+            using (var bmp = new System.Drawing.Bitmap(label.Width, label.Height))
+            {
+                label.DrawToBitmap(bmp, new System.Drawing.Rectangle(0, 0, label.Width, label.Height));
+                for (int x = 0; x < bmp.Width; x++)
+                    for (int y = 0; y < bmp.Height; y++)
+                    {
+                        var c = bmp.GetPixel(x, y);
+                        if (c.B > 200 && c.R < 100 && c.G < 100)
+                            return true;
+                    }
+                return false;
+            }
         }
 
         [Fact]
@@ -82,7 +95,7 @@ namespace Arz.Tests
                 frm.Show();
                 var grid = frm.dataGridView1;
                 Assert.Equal(3, grid.RowCount);
-                Pick(frm, "CmbArz", usd, "CmbArz_TextChanged");
+                Pick(frm, "CmbArz", usd);
                 Assert.Equal(new[] { "خرید", "فروش" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["FacTypeMe"].Value));
                 Assert.Equal(100m.ToString("N2"), Get<TextBox>(frm, "TxtBed").Text);
                 Assert.Equal(40m.ToString("N2"), Get<TextBox>(frm, "TxtBes").Text);
@@ -100,7 +113,7 @@ namespace Arz.Tests
             using (var frm = new FrmBuySel())
             {
                 frm.Show();
-                Pick(frm, "CmbArz", usd, "CmbArz_TextChanged");
+                Pick(frm, "CmbArz", usd);
                 using (var closer = new FormCloser())
                 {
                     TestDb.Call(frm, "BtnExcel_Click", null, null);
@@ -118,14 +131,15 @@ namespace Arz.Tests
         }
 
         [Fact]
-        public void Dashboard_shows_a_currencys_buys_sells_and_balance_before_today_and_today()
+        public void Dashboard_shows_a_currencys_buys_sells_and_balance_before_today_and_today_on_screen()
         {
             using (var frm = new FrmDashboardBuySell())
             {
                 frm.Show();
                 frm.CmbArz.SelectedValue = (int)usd;
-                Assert.Equal(new[] { "500", "0", "500", "100", "40", "560" },
-                    new[] { "LblSumBuy", "LblSumSell", "LblMandehLast", "LblBuyToday", "LblSellToday", "LblMandeh" }.Select(n => Get<Label>(frm, n).Text));
+                string[] figures = { "LblSumBuy", "LblSumSell", "LblMandehLast", "LblBuyToday", "LblSellToday", "LblMandeh" };
+                Assert.Equal(new[] { "500", "0", "500", "100", "40", "560" }, figures.Select(n => Get<Label>(frm, n).Text));
+                Assert.All(figures, n => Assert.True(Drawn(Get<Label>(frm, n)), n));
 
                 // No buy of EUR before today: the empty sums leave zero.
                 frm.CmbArz.SelectedValue = (int)eur;
@@ -161,7 +175,7 @@ namespace Arz.Tests
 
                 Get<ComboBox>(frm, "CmbCustType").Text = "اشخاص";
                 Assert.Equal(new[] { "100", "142" }, new[] { frm.TxtSumBed.Text, frm.TxtSumBes.Text });
-                Pick(frm, "CmbArzType", usd, "CmbArzType_SelectedIndexChanged");
+                Pick(frm, "CmbArzType", usd);
                 Assert.Equal(new[] { "اشخاص USD 100 47" }, rows());
                 Assert.True(Get<Button>(frm, "BtnClearArz").Enabled);
 

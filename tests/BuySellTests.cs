@@ -180,8 +180,9 @@ namespace Arz.Tests
         }
 
         [Fact]
-        public void Converter_converts_with_the_stored_buy_and_sell_rates()
+        public void Converter_converts_with_the_stored_buy_and_sell_rates_and_closes_after()
         {
+            TestDb.Exec("UPDATE TblArz SET RateKhr = 10, RateFr = 10 WHERE ArzID = ?", irr);
             var frm = new FrmConvertor();
             frm.Show();
             Pick(frm, "CmbArzID1", usd);
@@ -189,9 +190,11 @@ namespace Arz.Tests
             Text(frm, "TxtTedad1", "3");
             TestDb.Call(frm, "BtnOk_Click", null, null);
 
-            Assert.Equal(15m.ToString("N2") + "  ریال", ((Control)TestDb.Field(frm, "LblTedad2Kh")).Text);
-            Assert.Equal(15m.ToString("N2") + "  ریال", ((Control)TestDb.Field(frm, "LblTedad2Fr")).Text);
-            Assert.Equal(5m.ToString("N2"), frm.TxtRateConvertKh.Text);
+            Assert.Equal(15000m.ToString("N2") + "  ریال", ((Control)TestDb.Field(frm, "LblTedad2Kh")).Text);
+            Assert.Equal(15000m.ToString("N2") + "  ریال", ((Control)TestDb.Field(frm, "LblTedad2Fr")).Text);
+            Assert.Equal(5000m.ToString("N2"), frm.TxtRateConvertKh.Text);
+            TestDb.Call(frm, "BtnCancel_Click", null, null);
+            Assert.True(frm.IsDisposed);
         }
     }
 }

@@ -165,7 +165,7 @@ namespace Arz.Main
             // TxtRateConvertKh
             // 
             resources.ApplyResources(this.TxtRateConvertKh, "TxtRateConvertKh");
-            this.TxtRateConvertKh.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblArzBindingSource, "RateKhr", true));
+            this.TxtRateConvertKh.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tblArzBindingSource, "RateKhr", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.TxtRateConvertKh.ForeColor = System.Drawing.Color.Blue;
             this.TxtRateConvertKh.Name = "TxtRateConvertKh";
             // 

@@ -271,6 +271,8 @@ namespace Arz.Reports
             this.CmbArz.TabIndex = 194;
             this.CmbArz.ValueMember = "ArzID";
             this.CmbArz.TextChanged += new System.EventHandler(this.CmbArz_TextChanged);
+            // Mono raises no TextChanged when a pick goes from the cleared text to the item shown before.
+            this.CmbArz.SelectedIndexChanged += new System.EventHandler(this.CmbArz_TextChanged);
             // 
             // tblArzBindingSource
             // 

@@ -33,6 +33,11 @@ namespace Arz.Reports
         public FrmDashboardBuySell()
         {
             InitializeComponent();
+            // Mono draws no line that is taller than its label, where Windows clips it: under Mono
+            // each figure is at least as tall as its font's line.
+            if (Type.GetType("Mono.Runtime") != null)
+                foreach (Label figure in new[] { LblSumBuy, LblSumSell, LblMandehLast, LblBuyToday, LblSellToday, LblMandeh })
+                    figure.MinimumSize = new Size(0, figure.Font.Height);
         }
 
         private void FrmDashboardBuySell_Load(object sender, EventArgs e)

@@ -276,6 +276,8 @@ namespace Arz.Reports
             this.CmbArzType.Name = "CmbArzType";
             this.CmbArzType.ValueMember = "ArzID";
             this.CmbArzType.TextChanged += new global::System.EventHandler(this.CmbArzType_SelectedIndexChanged);
+            // Mono raises no TextChanged when a pick goes from the cleared text to the item shown before.
+            this.CmbArzType.SelectedIndexChanged += new global::System.EventHandler(this.CmbArzType_SelectedIndexChanged);
             // 
             // tblArzBindingSource
             // 
