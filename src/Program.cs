@@ -14,6 +14,10 @@ namespace Arz
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // Under Mono a web service call made from a form (the SMS panel) waits on this thread
+            // while the web request goes on through its synchronization context, and times out.
+            // The program posts nothing to it, so none is installed.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
 
             CultureInfo language;
 

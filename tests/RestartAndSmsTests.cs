@@ -164,14 +164,16 @@ namespace Arz.Tests
         }
 
         [Fact]
-        public void Send_SMS_to_two_numbers_through_the_saved_panel_reaches_the_service()
+        public void Send_SMS_to_two_numbers_ten_times_through_the_saved_panel_reaches_the_service_each_time()
         {
             SavePanel("arz", "secret", "3000123");
             Assert.Equal("arz|secret|3000123", string.Join("|", TestDb.Query("SELECT PanelUser, PanelPass, PanelNumber FROM TblSMSPanel").Rows[0].ItemArray));
             using (var server = new SmsServer("arz", "secret"))
             {
-                Assert.Equal("پیام با موفقیت ارسال شد", Send("09121111111\n09122222222", "Salam"));
-                Assert.Equal(new[] { "09121111111\t3000123\tSalam", "09122222222\t3000123\tSalam" }, File.ReadAllLines(server.Log));
+                for (int i = 1; i <= 10; i++)
+                    Assert.Equal("پیام با موفقیت ارسال شد", Send("09121111111\n09122222222", "Salam " + i));
+                Assert.Equal(Enumerable.Range(1, 10).SelectMany(i => new[] { "09121111111\t3000123\tSalam " + i, "09122222222\t3000123\tSalam " + i }),
+                    File.ReadAllLines(server.Log));
             }
         }
 

@@ -21,7 +21,8 @@ namespace Arz.Tests
         static TestDb()
         {
             // Forms created on xunit's threads must not replace its synchronization context: an
-            // await of the runner would then wait for a message loop that nobody runs.
+            // await of the runner would then wait for a message loop that nobody runs. The
+            // program's start installs none either.
             WindowsFormsSynchronizationContext.AutoInstall = false;
         }
 
