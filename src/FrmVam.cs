@@ -44,7 +44,7 @@ namespace Arz
         private void FrmVam_Load(object sender, EventArgs e)
         {
             SerialCode();
-            WinDrive = Path.GetPathRoot(Environment.SystemDirectory);
+            WinDrive = Path.GetPathRoot(Environment.SystemDirectory + "/");
             ActFilePath = WinDrive + @"\Windows\System32\System21.DLL";
             if (File.Exists(ActFilePath))
             {

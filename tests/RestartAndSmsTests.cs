@@ -233,20 +233,28 @@ namespace Arz.Tests
         }
 
         [Fact]
-        public void Activation_code_is_derived_from_the_text_and_a_wrong_code_is_refused()
+        public void Activation_screen_from_the_menu_shows_the_system_code_and_refuses_a_wrong_code()
         {
-            var frm = new FrmVam();
+            var main = new FrmMain();
+            main.Show();
+            TestDb.Call(main, "MnuVam_Click", null, null);
+            TestDb.Call(main, "MnuVam_Click", null, null);
+            FrmVam[] opened = main.MdiChildren.OfType<FrmVam>().ToArray();
+            var frm = opened[0];
+            string code = ((TextBox)TestDb.Field(frm, "TxtCPUid")).Text;
+            Assert.NotEqual(frm.Encrypt_Activation(""), code);
+            Assert.Equal(code, ((TextBox)TestDb.Field(opened[1], "TxtCPUid")).Text);
             Assert.Equal("955087", frm.Encrypt_Activation("abc"));
             ((TextBox)TestDb.Field(frm, "TxtMobile")).Text = "09121234567";
-            ((TextBox)TestDb.Field(frm, "TxtCPUid")).Text = "955087";
             TestDb.Call(frm, "BtnPishCode_Click", null, null);
-            Assert.Equal(frm.Encrypt_Activation("09121234567955087"), ((TextBox)TestDb.Field(frm, "txtPishkod")).Text);
+            Assert.Equal(frm.Encrypt_Activation("09121234567" + code), ((TextBox)TestDb.Field(frm, "txtPishkod")).Text);
             ((TextBox)TestDb.Field(frm, "TxtActiveCode")).Text = "000000";
             var closer = new FormCloser();
             using (closer)
                 TestDb.Call(frm, "BtnNew_Click", null, null);
             Assert.Equal(".کد فعالسازی نادرست است", closer.Messages.Single());
             Assert.False(((Panel)TestDb.Field(frm, "panel3")).Visible);
+            main.Close();
         }
     }
 }
