@@ -60,6 +60,29 @@ namespace Arz
             return value == null ? (int?)null : Convert.ToInt32(value);
         }
 
+        /// <summary>
+        /// Runs an INSERT and returns the id the database gave the new row (@@IDENTITY), read on the
+        /// insert's own connection, so a row another user inserts meanwhile is not taken for it.
+        /// </summary>
+        protected int InsertIdentity(string sql, params object[] args)
+        {
+            using (OleDbCommand command = Command(sql, args))
+            {
+                command.Connection.Open();
+                try
+                {
+                    command.ExecuteNonQuery();
+                    command.CommandText = "SELECT @@IDENTITY";
+                    command.Parameters.Clear();
+                    return Convert.ToInt32(command.ExecuteScalar());
+                }
+                finally
+                {
+                    command.Connection.Close();
+                }
+            }
+        }
+
         protected int Execute(string sql, params object[] args)
         {
             using (OleDbCommand command = Command(sql, args))

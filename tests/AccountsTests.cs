@@ -323,6 +323,8 @@ namespace Arz.Tests
             frm.TxtNationIDFltr.Text = "";
             frm.TxtPhoneFltr.Text = "0935";
             Assert.Equal(1, Shown(frm, "custHesabBindingSource"));
+            TestDb.Call(frm, "dataGridView1_CellMouseClick", null, new DataGridViewCellMouseEventArgs(0, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+            Assert.Equal(DialogResult.None, frm.DialogResult);
             TestDb.Call(frm, "dataGridView1_CellMouseClick", null, null);
             Assert.Equal(sara, frm.HesabID);
             Assert.Equal(DialogResult.OK, frm.DialogResult);

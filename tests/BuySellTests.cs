@@ -132,6 +132,14 @@ namespace Arz.Tests
             Assert.Equal("----/--/--", ((Control)TestDb.Field(frm, "TxtfacDate")).Text);
             Assert.Equal(".تاریخ را وارد کنید", Save(frm).Messages.Single());
             Assert.Equal(0, TestDb.Scalar("SELECT Count(*) FROM tblFactor"));
+
+            Text(frm, "TxtfacDate", "1403/05/10");
+            Text(frm, "TxtKarmozd", "");
+            Assert.Equal(".مبلغ را وارد کنید", Save(frm).Messages.Single());
+            Assert.Equal(0, TestDb.Scalar("SELECT Count(*) FROM tblFactor"));
+            Text(frm, "TxtKarmozd", "0");
+            Save(frm);
+            Assert.Equal(2, TestDb.Scalar("SELECT Count(*) FROM TblDetail WHERE FKFactorID = (SELECT Min(FactorID) FROM tblFactor)"));
         }
 
         FrmExchange Exchange(int postDetailsID)
@@ -159,7 +167,11 @@ namespace Arz.Tests
         [Fact]
         public void Exchange_buys_from_one_party_and_sells_to_another_in_one_save()
         {
-            Save(Exchange(-1));
+            var frm = Exchange(-1);
+            Pick(frm, "CmbArzID3", irr);
+            Assert.Equal((int)usd, ((ComboBox)TestDb.Field(frm, "CmbArzID1")).SelectedValue);
+            Pick(frm, "CmbArzID3", usd);
+            Save(frm);
 
             Assert.Equal(new[] { "1 1 TBN", "2 2 TSN" }, Vouchers());
             Assert.Equal(3, Lines(1));
@@ -168,6 +180,18 @@ namespace Arz.Tests
             Assert.Equal(-5000000m, Balance(cust, irr));
             Assert.Equal(-100m, Balance(other, usd));
             Assert.Equal(5100000m, Balance(other, irr));
+        }
+
+        [Fact]
+        public void Exchange_refuses_an_unreadable_amount_on_either_side_and_writes_nothing()
+        {
+            foreach (string box in new[] { "TxtKarmozd1", "TxtKarmozd2" })
+            {
+                var frm = Exchange(-1);
+                Text(frm, box, "");
+                Assert.Equal(".مبلغ را وارد کنید", Save(frm).Messages.Single());
+            }
+            Assert.Equal(0, TestDb.Scalar("SELECT Count(*) FROM tblFactor"));
         }
 
         [Fact]
@@ -193,6 +217,19 @@ namespace Arz.Tests
             Assert.Equal(15000m.ToString("N2") + "  ریال", ((Control)TestDb.Field(frm, "LblTedad2Kh")).Text);
             Assert.Equal(15000m.ToString("N2") + "  ریال", ((Control)TestDb.Field(frm, "LblTedad2Fr")).Text);
             Assert.Equal(5000m.ToString("N2"), frm.TxtRateConvertKh.Text);
+
+            var closer = new FormCloser();
+            using (closer)
+            {
+                Text(frm, "TxtTedad1", "");
+                TestDb.Call(frm, "BtnOk_Click", null, null);
+                Text(frm, "TxtTedad1", "3");
+                TestDb.Exec("UPDATE TblArz SET RateFr = 0 WHERE ArzID = ?", irr);
+                Pick(frm, "CmbArzID2", usd);
+                Pick(frm, "CmbArzID2", irr);
+                TestDb.Call(frm, "BtnOk_Click", null, null);
+            }
+            Assert.Equal(new[] { ".مبلغ را وارد کنید", ".نرخ ارز نمی تواند صفر باشد" }, closer.Messages);
             TestDb.Call(frm, "BtnCancel_Click", null, null);
             Assert.True(frm.IsDisposed);
         }

@@ -80,9 +80,14 @@ namespace Arz.Tests
         {
             var frm = Vosouli();
             ((RadioButton)TestDb.Field(frm, "RdoPardakht")).Checked = true;
-            Save(frm);
+            // Under the Persian culture an amount with a dot is read through the en-US retry.
+            frm.TxtTedad.Text = "1000.5";
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fa-IR");
+            try { Save(frm); }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
             Assert.Equal("Py", TestDb.Query("SELECT FacType FROM tblFactor").Rows[0][0]);
-            Assert.Equal(new[] { $"1 {bank} {usd} 0 1000 778899", $"1 {cust} {usd} 1000 0 778899" }, Lines());
+            Assert.Equal(new[] { $"1 {bank} {usd} 0 1000.5 778899", $"1 {cust} {usd} 1000.5 0 778899" }, Lines());
         }
 
         [Fact]
@@ -101,6 +106,7 @@ namespace Arz.Tests
                 return message;
             }).ToArray();
             Assert.Equal(new[] { ".حساب مقصد مشخص نشده است", ".حساب مبدا مشخص نشده است", ".مبلغ نمی تواند صفر باشد", ".ارز مورد نظر انتخاب نشده است" }, messages);
+            Assert.Equal(0, TestDb.Scalar("SELECT Count(*) FROM tblFactor"));
             Assert.Empty(Lines());
             Assert.Equal("منتظر سررسید", CheckState());
         }

@@ -112,6 +112,7 @@ namespace Arz.Tests
             Transfer(a, b, 10m, "F-1");
             Assert.Equal(".طرف حسابها یکسان انتخاب شدند", Save(NewTransferForm(a, a, "500", "1403/01/15", "")).Messages.Single());
             Assert.Equal(".مبلغ نمی تواند صفر باشد", Save(NewTransferForm(a, b, "0.00", "1403/01/15", "")).Messages.Single());
+            Assert.Equal(".مبلغ را وارد کنید", Save(NewTransferForm(a, b, "500a", "1403/01/15", "")).Messages.Single());
             Assert.Equal(".تاریخ نباید خالی باشد", Save(NewTransferForm(a, b, "500", "", "")).Messages.Single());
             Assert.Equal(".شماره فیش وارد شده تکراری می باشد", Save(NewTransferForm(a, b, "500", "1403/01/15", "F-1")).Messages.Single());
             Assert.Equal(2, TestDb.Scalar("SELECT Count(*) FROM TblDetail"));
@@ -215,10 +216,13 @@ namespace Arz.Tests
             int id = Transfer(a, b, 7m, "G-20");
             var edit = new FrmEnteghalEditRecord();
             string count = null;
+            DialogResult header = DialogResult.OK;
             using (new OnDialog<FrmSearchFishCode>(search =>
             {
                 search.TxtNameFltr.Text = "G";
                 count = Get<Label>(search, "LblTedad").Text;
+                TestDb.Call(search, "dataGridView1_CellMouseClick", null, new DataGridViewCellMouseEventArgs(0, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+                header = search.DialogResult;
                 // Return pressed in the filter box reaches the form's KeyDown only through KeyPreview.
                 var key = Message.Create(search.TxtNameFltr.Handle, 0x100, (IntPtr)Keys.Return, IntPtr.Zero);
                 typeof(Control).GetMethod("ProcessKeyMessage", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(search.TxtNameFltr, new object[] { key });
@@ -226,6 +230,7 @@ namespace Arz.Tests
                 TestDb.Call(edit, "BtnFishSearch_Click", null, null);
 
             Assert.Equal("1", count);
+            Assert.Equal(DialogResult.None, header);
             Assert.Equal("G-20", edit.TxtFishCode.Text);
         }
     }

@@ -222,12 +222,16 @@ namespace Arz.Tests
             });
             Assert.Equal(1, Combo(add, "CmbName1").SelectedValue);
 
+            DialogResult header = DialogResult.OK;
             Dialogs(() => TestDb.Call(add, "BtnSelCustomer_Click", null, null), d =>
             {
                 var sel = (FrmSelCustomer)d;
+                TestDb.Call(sel, "dataGridView1_CellMouseDoubleClick", null, new DataGridViewCellMouseEventArgs(0, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+                header = sel.DialogResult;
                 sel.TxtHesabNo.Text = "222";
                 TestDb.Call(sel, "dataGridView1_CellMouseDoubleClick", null, null);
             });
+            Assert.Equal(DialogResult.None, header);
             Assert.Equal(new object[] { 2, 2, "صندوق" }, new object[] { add.CustID, add.HesabID, add.CustName });
 
             var messages = new List<string>();
@@ -237,6 +241,7 @@ namespace Arz.Tests
             Assert.Equal(1, TestDb.Scalar("SELECT Count(*) FROM TblDetail WHERE FKFactorID = 5"));
 
             add.TxtMablaghArzBes.Text = "1250";
+            add.TxtMablaghArzBed.Text = "";
             Dialogs(() => TestDb.Call(add, "BtnOK_Click", null, null), null, messages);
             Assert.Single(messages);
             Assert.Equal(1, TestDb.Scalar("SELECT Count(*) FROM TblDetail WHERE FKFactorID = 5 AND FKCustomerID = 2 AND FkHesabID = 2 AND BesArz = 1250"));

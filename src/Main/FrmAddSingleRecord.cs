@@ -94,8 +94,9 @@ namespace Arz.Main
 
         private void BtnOK_Click(object sender, EventArgs e)
         {
-            // At least one amount must be filled in and not "0".
-            if ((TxtMablaghArzBed.Text == "0" || TxtMablaghArzBed.Text.Trim() == "") && (TxtMablaghArzBes.Text == "0" || TxtMablaghArzBes.Text.Trim() == ""))
+            // At least one amount must be filled in and not zero; the text handler shows a typed
+            // "0" as "0.00".
+            if ((TxtMablaghArzBed.Text.Trim() == "" || decimal.Parse(TxtMablaghArzBed.Text.Replace(",", "")) == 0) && (TxtMablaghArzBes.Text.Trim() == "" || decimal.Parse(TxtMablaghArzBes.Text.Replace(",", "")) == 0))
             {
                 if (Properties.Settings.Default.selectedLanguage == "Farsi")
                     new Arz.Classes.MyMessageBox(@".مبلغ را وارد کنید", null);
@@ -108,9 +109,9 @@ namespace Arz.Main
                 {
                     FKArzID = (int)CmbArzID.SelectedValue;
                     // Separators are stripped so formatted text such as "1,250.00" parses as
-                    // 1250.00. An empty box throws and falls into the catch below.
-                    MablaghArzBed = decimal.Parse(TxtMablaghArzBed.Text.Replace(",", "").Replace(" ", ""));
-                    MablaghArzBes = decimal.Parse(TxtMablaghArzBes.Text.Replace(",", "").Replace(" ", ""));
+                    // 1250.00. An empty box is an amount of zero.
+                    MablaghArzBed = TxtMablaghArzBed.Text.Trim() == "" ? 0 : decimal.Parse(TxtMablaghArzBed.Text.Replace(",", "").Replace(" ", ""));
+                    MablaghArzBes = TxtMablaghArzBes.Text.Trim() == "" ? 0 : decimal.Parse(TxtMablaghArzBes.Text.Replace(",", "").Replace(" ", ""));
 
                     // A rate that is not a whole number throws here.
                     Fee = int.Parse(TxtFee.Text);

@@ -43,7 +43,7 @@ namespace Arz.Main
 
             tblFactorTableAdapter1.Insert("0", PublicVar.TodayDate, "ثبت موجودی اولیه حساب ", RateTime,
                                     true, "CBS", "", publicVar.ToMiladi(PublicVar.TodayDate), PublicVar.UserID);
-            int FactorID = (int)tblFactorTableAdapter1.MaxFactorId();
+            int FactorID = tblFactorTableAdapter1.InsertedFactorID;
             tblFactorTableAdapter1.UpdateFactorNo(FactorID.ToString(), FactorID);
 
             tblDetailTableAdapter1.Insert(FactorID, HesabID, HesabID, FKArzID, 0, MablaghArzBed, MablaghArzBes, MablaghArzBed, MablaghArzBes,

@@ -131,16 +131,28 @@ namespace Arz.Main
 
                     }
 
-                    // The new invoice id is taken as the highest factor id. Its number is then
+                    // The new invoice id is the one its insert received. Its number is then
                     // rewritten to equal that id, and the id is shown in TxtFactorNo.
-                    FactorID = (int)tblFactorTableAdapter1.MaxFactorId();
+                    FactorID = tblFactorTableAdapter1.InsertedFactorID;
                     PostID = FactorID;
 
                     tblFactorTableAdapter1.UpdateFactorNo(PostID.ToString(), PostID);
 
                     TxtFactorNo.Text = FactorID.ToString();
 
-                    AddDetailsState();
+                    // An amount box that cannot be read stops before any line is written: the header
+                    // is removed again, so the next click saves the invoice anew.
+                    try
+                    {
+                        AddDetailsState();
+                    }
+                    catch (FormatException)
+                    {
+                        tblFactorTableAdapter1.DeleteByID(FactorID);
+                        PostID = -1;
+                        TxtFactorNo.Text = "";
+                        new MyMessageBox(".مبلغ را وارد کنید", "پیام");
+                    }
                     
                 }
             }
@@ -358,7 +370,7 @@ namespace Arz.Main
             // FactorID is reassigned to the newest header, so every line below belongs to the
             // transfer document, not the invoice. The invoice lines above were already written
             // under the old id.
-            FactorID = (int)tblFactorTableAdapter1.MaxFactorId();
+            FactorID = tblFactorTableAdapter1.InsertedFactorID;
 
             // In the transfer, each currency is posted twice with the same amount in opposite
             // columns. For TBN, the first currency goes to HesabID1 in the second column and to

@@ -84,6 +84,22 @@ namespace Arz.Main
 
         private void BtnOk_Click(object sender, EventArgs e)
         {
+            // Both currencies need their rates and the target rates must not be zero.
+            if (TxtFee1Kh.Text == "" || TxtFee2Kh.Text == "" || TxtFee1Fr.Text == "" || TxtFee2Fr.Text == "")
+            {
+                new MyMessageBox(".ارز مورد نظر انتخاب نشده است", "پیام");
+                return;
+            }
+            if (!decimal.TryParse(TxtTedad1.Text, out decimal tedad))
+            {
+                new MyMessageBox(".مبلغ را وارد کنید", "پیام");
+                return;
+            }
+            if (decimal.Parse(TxtFee2Kh.Text) == 0 || decimal.Parse(TxtFee2Fr.Text) == 0)
+            {
+                new MyMessageBox(".نرخ ارز نمی تواند صفر باشد", "پیام");
+                return;
+            }
             // The cross rate is the source rate divided by the target rate, kept to 9 places. For
             // example, 30000 / 10000 = 3, so 100 units give 300.00.
             RateConvertKh = Math.Round(decimal.Parse(TxtFee1Kh.Text) / decimal.Parse(TxtFee2Kh.Text), 9);

@@ -80,6 +80,7 @@ namespace Arz.Main
             this.comboBox5 = new System.Windows.Forms.ComboBox();
             this.tblArzBindingSource3 = new System.Windows.Forms.BindingSource(this.components);
             this.tblArzBindingSource4 = new System.Windows.Forms.BindingSource(this.components);
+            this.tblArzBindingSource5 = new System.Windows.Forms.BindingSource(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.tblArzBindingSource1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.arzDataDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tblArzBindingSource)).BeginInit();
@@ -91,6 +92,7 @@ namespace Arz.Main
             this.groupBox2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.tblArzBindingSource3)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tblArzBindingSource4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tblArzBindingSource5)).BeginInit();
             this.SuspendLayout();
             // 
             // CmbArzID2
@@ -379,7 +381,7 @@ namespace Arz.Main
             // 
             this.CmbArzID30.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
             this.CmbArzID30.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.CmbArzID30.DataSource = this.tblArzBindingSource;
+            this.CmbArzID30.DataSource = this.tblArzBindingSource5;
             this.CmbArzID30.DisplayMember = "ArzName";
             resources.ApplyResources(this.CmbArzID30, "CmbArzID30");
             this.CmbArzID30.ForeColor = System.Drawing.Color.MediumBlue;
@@ -403,7 +405,7 @@ namespace Arz.Main
             // 
             this.CmbArzID3.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
             this.CmbArzID3.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.CmbArzID3.DataSource = this.tblArzBindingSource;
+            this.CmbArzID3.DataSource = this.tblArzBindingSource5;
             this.CmbArzID3.DisplayMember = "ArzDesc";
             resources.ApplyResources(this.CmbArzID3, "CmbArzID3");
             this.CmbArzID3.ForeColor = System.Drawing.Color.MediumBlue;
@@ -614,6 +616,11 @@ namespace Arz.Main
             this.tblArzBindingSource4.DataMember = "TblArz";
             this.tblArzBindingSource4.DataSource = this.arzDataDataSet;
             // 
+            // tblArzBindingSource5
+            // 
+            this.tblArzBindingSource5.DataMember = "TblArz";
+            this.tblArzBindingSource5.DataSource = this.arzDataDataSet;
+            // 
             // FrmExchange
             // 
             resources.ApplyResources(this, "$this");
@@ -643,6 +650,7 @@ namespace Arz.Main
             this.groupBox2.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.tblArzBindingSource3)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tblArzBindingSource4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tblArzBindingSource5)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -711,5 +719,6 @@ namespace Arz.Main
         public System.Windows.Forms.TextBox TxtKarmozd1;
         private System.Windows.Forms.BindingSource tblArzBindingSource4;
         private System.Windows.Forms.BindingSource tblArzBindingSource3;
+        private System.Windows.Forms.BindingSource tblArzBindingSource5;
     }
 }

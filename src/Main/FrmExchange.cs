@@ -102,6 +102,63 @@ namespace Arz.Main
                 bool boolenum = true;
                 if (PostDetailsID == -1)
                 {
+                    // Every amount, currency and account is read before the first header is written,
+                    // so an empty or unreadable box or a missing choice stops the save with nothing
+                    // stored.
+                    try
+                    {
+                        // Parses with the current culture first and retries with en-US only on
+                        // FormatException.
+                        try
+                        {
+                            MablaghArz1 = decimal.Parse(TxtTedad1.Text);
+                            Fee1 = decimal.Parse(TxtFee1.Text);
+                            MablaghArz2 = decimal.Parse(TxtTedad2.Text);
+                            Karmozd1 = decimal.Parse(this.TxtKarmozd1.Text);
+
+                        }
+                        catch (FormatException)
+                        {
+                            MablaghArz1 = decimal.Parse(TxtTedad1.Text, CultureInfo.GetCultureInfo("EN-us").NumberFormat);
+                            Fee1 = decimal.Parse(TxtFee1.Text, CultureInfo.GetCultureInfo("EN-us").NumberFormat);
+                            MablaghArz2 = decimal.Parse(TxtTedad2.Text.Replace("/", DecimalSeparator), CultureInfo.GetCultureInfo("EN-us").NumberFormat);
+                            Karmozd1 = decimal.Parse(this.TxtKarmozd1.Text.Replace("/", DecimalSeparator), CultureInfo.GetCultureInfo("EN-us").NumberFormat);
+
+                        }
+                        try
+                        {
+                            MablaghArz3 = decimal.Parse(TxtTedad3.Text);
+                            Fee2 = decimal.Parse(TxtFee2.Text);
+                            MablaghArz4 = decimal.Parse(TxtTedad4.Text);
+                            Karmozd2 = decimal.Parse(this.TxtKarmozd2.Text);
+
+                        }
+                        catch (FormatException)
+                        {
+                            MablaghArz3 = decimal.Parse(TxtTedad3.Text, CultureInfo.GetCultureInfo("EN-us").NumberFormat);
+                            Fee2 = decimal.Parse(TxtFee2.Text, CultureInfo.GetCultureInfo("EN-us").NumberFormat);
+                            MablaghArz4 = decimal.Parse(TxtTedad4.Text.Replace("/", DecimalSeparator), CultureInfo.GetCultureInfo("EN-us").NumberFormat);
+                            Karmozd2 = decimal.Parse(this.TxtKarmozd2.Text.Replace("/", DecimalSeparator), CultureInfo.GetCultureInfo("EN-us").NumberFormat);
+
+                        }
+                    }
+                    catch (FormatException)
+                    {
+                        new MyMessageBox(".مبلغ را وارد کنید", "پیام");
+                        return;
+                    }
+                    if (CmbArzID1.SelectedValue == null || CmbArzID2.SelectedValue == null || comboBox2.SelectedValue == null ||
+                        CmbArzID3.SelectedValue == null || CmbArzID4.SelectedValue == null || comboBox5.SelectedValue == null)
+                    {
+                        new MyMessageBox(".ارز مورد نظر انتخاب نشده است", "پیام");
+                        return;
+                    }
+                    if (CmbName1.SelectedValue == null || CmbName2.SelectedValue == null)
+                    {
+                        new MyMessageBox(".طرف حساب انتخاب نشده است", "پیام");
+                        return;
+                    }
+
                     // An empty description falls back to the account name and the typed rate.
                     if (TxtFacdesc.Text.Trim() == "") FacDesc = "خرید از " + CmbName1.Text + " @ " + this.TxtFee1.Text; else FacDesc = TxtFacdesc.Text;
 
@@ -118,30 +175,11 @@ namespace Arz.Main
                         tblFactorTableAdapter1.Insert(FactorNo, facDate, FacDesc, clock, boolenum, FacType, "", publicVar.ToMiladi(facDate), PublicVar.UserID);
 
                     }
-                    // The new header's id is taken as the largest factor id just after the insert.
-                    // The factor number is then set to that id.
-                    FactorID = (int)tblFactorTableAdapter1.MaxFactorId();
+                    // The new header's id is the one its insert received. The factor number is then
+                    // set to that id.
+                    FactorID = tblFactorTableAdapter1.InsertedFactorID;
                     PostDetailsID = FactorID;
                     tblFactorTableAdapter1.UpdateFactorNo((PostDetailsID).ToString(), PostDetailsID);
-
-                    // Parses with the current culture first and retries with en-US only on
-                    // FormatException.
-                    try
-                    {
-                        MablaghArz1 = decimal.Parse(TxtTedad1.Text);
-                        Fee1 = decimal.Parse(TxtFee1.Text);
-                        MablaghArz2 = decimal.Parse(TxtTedad2.Text);
-                        Karmozd1 = decimal.Parse(this.TxtKarmozd1.Text);
-
-                    }
-                    catch (FormatException)
-                    {
-                        MablaghArz1 = decimal.Parse(TxtTedad1.Text, CultureInfo.GetCultureInfo("EN-us").NumberFormat);
-                        Fee1 = decimal.Parse(TxtFee1.Text, CultureInfo.GetCultureInfo("EN-us").NumberFormat);
-                        MablaghArz2 = decimal.Parse(TxtTedad2.Text.Replace("/", DecimalSeparator), CultureInfo.GetCultureInfo("EN-us").NumberFormat);
-                        Karmozd1 = decimal.Parse(this.TxtKarmozd1.Text.Replace("/", DecimalSeparator), CultureInfo.GetCultureInfo("EN-us").NumberFormat);
-
-                    }
 
                     FKArzID1 = (int)this.CmbArzID1.SelectedValue;
                     FKArzID2 = (int)this.CmbArzID2.SelectedValue;
@@ -180,27 +218,10 @@ namespace Arz.Main
                         tblFactorTableAdapter1.Insert(FactorNo, facDate, FacDesc, clock, boolenum, FacType, "", publicVar.ToMiladi(facDate), PublicVar.UserID);
 
                     }
-                    FactorID = (int)tblFactorTableAdapter1.MaxFactorId();
+                    FactorID = tblFactorTableAdapter1.InsertedFactorID;
                     PostDetailsID = FactorID;
                     tblFactorTableAdapter1.UpdateFactorNo((PostDetailsID).ToString(), PostDetailsID);
 
-
-                    try
-                    {
-                        MablaghArz3 = decimal.Parse(TxtTedad3.Text);
-                        Fee2 = decimal.Parse(TxtFee2.Text);
-                        MablaghArz4 = decimal.Parse(TxtTedad4.Text);
-                        Karmozd2 = decimal.Parse(this.TxtKarmozd2.Text);
-
-                    }
-                    catch (FormatException)
-                    {
-                        MablaghArz3 = decimal.Parse(TxtTedad3.Text, CultureInfo.GetCultureInfo("EN-us").NumberFormat);
-                        Fee2 = decimal.Parse(TxtFee2.Text, CultureInfo.GetCultureInfo("EN-us").NumberFormat);
-                        MablaghArz4 = decimal.Parse(TxtTedad4.Text.Replace("/", DecimalSeparator), CultureInfo.GetCultureInfo("EN-us").NumberFormat);
-                        Karmozd2 = decimal.Parse(this.TxtKarmozd2.Text.Replace("/", DecimalSeparator), CultureInfo.GetCultureInfo("EN-us").NumberFormat);
-
-                    }
                     // FKArzID1 is reused here for the sale side's first currency.
                     FKArzID1 = (int)this.CmbArzID3.SelectedValue;
                     FKArzID3 = (int)this.CmbArzID4.SelectedValue;

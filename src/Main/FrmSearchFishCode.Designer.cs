@@ -25,7 +25,8 @@ namespace Arz.Main
 
         private void dataGridView1_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (this.dataGridView1.CurrentRow == null)
+            // A click on the column headers (row -1) picks nothing; Enter passes null.
+            if (this.dataGridView1.CurrentRow == null || (e != null && e.RowIndex < 0))
             {
                 return;
             }

@@ -157,7 +157,8 @@ namespace Arz.Main
 
         private void dataGridView1_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (dataGridView1.CurrentRow == null)
+            // A click on the column headers (row -1) picks nothing.
+            if (dataGridView1.CurrentRow == null || (e != null && e.RowIndex < 0))
                 return;
             // The cast requires the HesabID cell to hold an int.
             HesabID = (int) dataGridView1.CurrentRow.Cells["hesabIDDataGridViewTextBoxColumn"].Value;
@@ -169,7 +170,7 @@ namespace Arz.Main
         private void FrmSearchPerson_KeyDown(object sender, KeyEventArgs e)
         {
             // Both keys reach this handler from any focused control because KeyPreview is on.
-            // Enter reuses the click handler with null arguments, which it never reads. Escape
+            // Enter reuses the click handler with null arguments, which pick the current row. Escape
             // closes the modal dialog without setting OK.
             if (e.KeyCode == Keys.Enter)
             {

@@ -36,7 +36,8 @@ namespace Arz.Main
         /// </summary>
         private void dataGridView1_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (dataGridView1.CurrentRow == null)
+            // A click on the column headers (row -1) picks nothing.
+            if (dataGridView1.CurrentRow == null || (e != null && e.RowIndex < 0))
                 return;
             // Cells are found by designer column Name, not DataPropertyName. Both ID cells must
             // hold numbers or Convert.ToInt32 throws.

@@ -113,13 +113,20 @@ namespace Arz.Main
             string Time = DateTime.Now.Hour.ToString() + ':' + DateTime.Now.Minute.ToString();
             bool OperationType = true;
             string MiladiDate = publicVar.ToMiladi(FacDate);
-            // A header is inserted unless cState is already the passed state. Either way, FactorID
-            // is then read back as the highest factor id.
+            if (CmbArzID.Text == "")
+            {
+                new MyMessageBox(".ارز مورد نظر انتخاب نشده است", "پیام");
+                return;
+            }
+            // A header is inserted unless cState is already the passed state; then the lines go to
+            // that cheque's voucher, PostfkFactorID, whose old lines are replaced below.
             if (cState != "پاس شده")
             {
                 tblFactorTableAdapter1.Insert(this.FactorID.ToString(), FacDate, FacDesc, Time, OperationType, FacType, "", MiladiDate, PublicVar.UserID);
+                FactorID = tblFactorTableAdapter1.InsertedFactorID;
             }
-            FactorID = (int)tblFactorTableAdapter1.MaxFactorId();
+            else
+                FactorID = PostfkFactorID;
             //Fac
 
             HesabID = (int)CmbName1.SelectedValue;
@@ -128,17 +135,19 @@ namespace Arz.Main
             
            
 
-                if (CmbArzID.Text == "")
-                {
-                    new MyMessageBox(".ارز مورد نظر انتخاب نشده است", "پیام");
-                    return;
-                }
                 FKArzID = (int)CmbArzID.SelectedValue;
 
 
                 // Reparsed without separators, so "12,500" or "12 500" becomes 12500. This value
-                // replaces the one checked above.
-                MablaghArz = Decimal.Parse(TxtTedad.Text.Replace(",", "").Replace(" ", ""));
+                // replaces the one checked above; the same en-US retry applies.
+                try
+                {
+                    MablaghArz = Decimal.Parse(TxtTedad.Text.Replace(",", "").Replace(" ", ""));
+                }
+                catch (FormatException)
+                {
+                    MablaghArz = Decimal.Parse(TxtTedad.Text.Replace(",", "").Replace(" ", ""), System.Globalization.CultureInfo.GetCultureInfo("EN-us").NumberFormat);
+                }
                 //-------------------------------fac
                 int RowIndex = 1;
                 decimal BedBis1 = MablaghArz;
@@ -184,9 +193,9 @@ namespace Arz.Main
                 }
                 catch (Exception ex)
                 {
-                    // Insert errors are only shown. The cheque state is still updated and the form
-                    // closes.
+                    // Insert errors are shown, and the cheque keeps its state with the form open.
                     new MyMessageBox(ex.Message, null);
+                    return;
                 }
 
                 

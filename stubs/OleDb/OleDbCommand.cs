@@ -1,6 +1,7 @@
 // Stand-in for the Access (Jet) OLE DB engine, which Mono does not implement: System.Data.OleDb
 // over SQLite (Mono.Data.Sqlite). SQLite runs the program's Jet SQL as written; '?' parameters
-// are bound by position. Only the DDL SQLite refuses or misreads is translated (see Translate).
+// are bound by position. Only the DDL SQLite refuses or misreads is translated (see Translate), and
+// Jet's "SELECT @@IDENTITY" (the last id inserted on this connection) is SQLite's last_insert_rowid().
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -80,7 +81,7 @@ namespace System.Data.OleDb
             return 0;
         }
 
-        public override object ExecuteScalar() { return Run(_commandText, c => c.ExecuteScalar()); }
+        public override object ExecuteScalar() { return Run(Identity.Replace(_commandText, "last_insert_rowid()"), c => c.ExecuteScalar()); }
 
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
         {
@@ -141,6 +142,7 @@ namespace System.Data.OleDb
         }
 
         private static readonly RegexOptions Opt = RegexOptions.IgnoreCase | RegexOptions.Singleline;
+        private static readonly Regex Identity = new Regex(@"@@IDENTITY\b", Opt);
         private static readonly Regex CreateTable = new Regex(@"^\s*CREATE\s+TABLE\b", Opt);
         private static readonly Regex AutoColumn = new Regex(
             @"(?<=[(,]\s*)(\[[^\]]+\]|\w+)\s+(?:AUTOINCREMENT|COUNTER)\b(?:\s*\(\s*\d+\s*,\s*\d+\s*\))?[^,)]*", Opt);

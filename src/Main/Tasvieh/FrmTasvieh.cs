@@ -106,7 +106,12 @@ namespace Arz.Main.Tasvieh
                 new MyMessageBox(".طرف حسابها یکسان انتخاب شدند", "پیام");
                 return;
             }
-            else if (decimal.Parse(TxtTedad.Text.Replace(",", "").Replace(" ", "")) == 0)
+            else if (!decimal.TryParse(TxtTedad.Text.Replace(",", "").Replace(" ", ""), out decimal mablagh))
+            {
+                new MyMessageBox(".مبلغ را وارد کنید", "پیام");
+                return;
+            }
+            else if (mablagh == 0)
             {
                 new MyMessageBox(".مبلغ نمی تواند صفر باشد", "پیام");
                 return;
@@ -118,23 +123,31 @@ namespace Arz.Main.Tasvieh
             // Hours and minutes are not zero-padded, e.g. 9:05 gives "9:5".
             string RateTime = DateTime.Now.Hour.ToString() + ":" + DateTime.Now.Minute.ToString();
             bool IsGhati = false;
+            FishCode = TxtFishCode.Text;
+
+            // An empty receipt number is never rejected as a duplicate, so any number of transfers
+            // may leave it blank.
+            if (SearchForDuplicateFishCode(FishCode) && (TxtFishCode.Text != ""))
+            {
+                new MyMessageBox(".شماره فیش وارد شده تکراری می باشد", "پیام");
+                return;
+            }
             // A new voucher is created only when PostID is -1. With any other value, no voucher is
             // created and the detail rows below go to whatever FactorID already holds.
             if (PostID == -1)
             {
-                // This is the text of the empty "0000/00/00" mask. A partly filled date does not
-                // match it and passes.
-                if (TxtfacDate.Text == "    /  /")
+                // The "0000/00/00" mask is completed only when every digit of the date is typed.
+                if (!TxtfacDate.MaskCompleted)
                 {
                     new MyMessageBox(".تاریخ نباید خالی باشد", "پیام");
                     return;
                 }
                 tblFactorTableAdapter1.Insert(FactorNo, facDate, FacDesc, RateTime, IsGhati, FacType, "", publicVar.ToMiladi(facDate), PublicVar.UserID);
-                FactorID = (Int32)tblFactorTableAdapter1.MaxFactorId();
+                FactorID = tblFactorTableAdapter1.InsertedFactorID;
                 PostID = FactorID;
                 TxtFactorNo.Text = FactorID.ToString();
                 // The voucher number is set to the voucher's own ID, which is only known after the
-                // insert and the MaxFactorId lookup above.
+                // insert above.
                 tblFactorTableAdapter1.UpdateByFacID(PostID.ToString(), facDate, FacDesc, RateTime, IsGhati, FacType, "", publicVar.ToMiladi(facDate), PostID);
             }
 
@@ -145,15 +158,6 @@ namespace Arz.Main.Tasvieh
             Fee = 1;
             // With Fee fixed at 1, the rial amount equals the currency amount, e.g. 500 gives 500.
             MablaghRial = MablaghArz;
-            FishCode = TxtFishCode.Text;
-
-            // An empty receipt number is never rejected as a duplicate, so any number of transfers
-            // may leave it blank.
-            if (SearchForDuplicateFishCode(FishCode) && (TxtFishCode.Text != ""))
-            {
-                new MyMessageBox(".شماره فیش وارد شده تکراری می باشد", "پیام");
-                return;
-            }
             TahvilType = "";
             TahvilDate = DateTime.Now.ToString();
             // Empty notes fall back to the "from X to Y" description.
