@@ -106,6 +106,9 @@ namespace Arz.Tests
                 return message;
             }).ToArray();
             Assert.Equal(new[] { ".حساب مقصد مشخص نشده است", ".حساب مبدا مشخص نشده است", ".مبلغ نمی تواند صفر باشد", ".ارز مورد نظر انتخاب نشده است" }, messages);
+            var unreadable = Vosouli();
+            unreadable.TxtTedad.Text = "12a";
+            Assert.Equal(".مبلغ را وارد کنید", Save(unreadable).Messages.Single());
             Assert.Equal(0, TestDb.Scalar("SELECT Count(*) FROM tblFactor"));
             Assert.Empty(Lines());
             Assert.Equal("منتظر سررسید", CheckState());

@@ -88,15 +88,19 @@ namespace Arz.Main
                 return;
             }
 
-            // Parses with the current culture first, then with en-US number format. A second
-            // FormatException is not caught here.
+            // Parses with the current culture first, then with en-US number format. Text that
+            // neither reads is refused before anything is written.
             try
             {
                 MablaghArz = Decimal.Parse(TxtTedad.Text);
             }
             catch (FormatException)
             {
-                MablaghArz = Decimal.Parse(TxtTedad.Text, System.Globalization.CultureInfo.GetCultureInfo("EN-us").NumberFormat);
+                if (!Decimal.TryParse(TxtTedad.Text, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.GetCultureInfo("EN-us").NumberFormat, out MablaghArz))
+                {
+                    new MyMessageBox(".مبلغ را وارد کنید", "پیام");
+                    return;
+                }
             }
             // Only zero is rejected; negative amounts pass.
             if (MablaghArz == 0)
