@@ -90,7 +90,7 @@ namespace Arz.Main
                 new MyMessageBox(".ارز مورد نظر انتخاب نشده است", "پیام");
                 return;
             }
-            if (!decimal.TryParse(TxtTedad1.Text, out decimal tedad))
+            if (!decimal.TryParse(TxtTedad1.Text, out _))
             {
                 new MyMessageBox(".مبلغ را وارد کنید", "پیام");
                 return;
