@@ -247,7 +247,13 @@ namespace Arz.Base
                 if (openFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     //showing the ccorresponding selected photo   
-                    PicPhoto.Image = new Bitmap(openFileDialog1.FileName);
+                    try
+                    { PicPhoto.Image = new Bitmap(openFileDialog1.FileName); }
+                    catch
+                    {
+                        new MyMessageBox(".فایل انتخاب شده عکس نیست", "پیام");
+                        return;
+                    }
                     string Qq = openFileDialog1.FileName;
                     // Photos go in a "Photos" subfolder, which is created if absent.
                     CurrentProgPath = System.IO.Path.Combine(PublicVar.SavePicturePath, "Photos");
