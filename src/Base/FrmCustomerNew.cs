@@ -181,14 +181,16 @@ namespace Arz.Base
                     // "...\Photos\57.jpg". CurrentProgPath is set only where IsPicSelected becomes
                     // true.
                     StaffImgS = System.IO.Path.Combine(CurrentProgPath, PostID + ".jpg");
-                    // The path is stored before the file is written, and an error while writing is
-                    // ignored.
-                    tblCustomerTableAdapter1.UpdateQuery(NationCode, CustName, Tel1, Mob1, Tel2, Mob2, Address1, Address2, null, EmailAddress, CustType, StaffImgS, PostID);
+                    // The path is stored only after the file is written. An error while writing
+                    // leaves the record as it was and is shown.
                     try
-                    { PicPhoto.Image.Save(StaffImgS); }
+                    {
+                        PicPhoto.Image.Save(StaffImgS);
+                        tblCustomerTableAdapter1.UpdateQuery(NationCode, CustName, Tel1, Mob1, Tel2, Mob2, Address1, Address2, null, EmailAddress, CustType, StaffImgS, PostID);
+                    }
                     catch
                     {
-
+                        new MyMessageBox(".ذخیره عکس انجام نشد", "پیام");
                     }
                 }
 
