@@ -249,8 +249,10 @@ namespace Arz.Base
                 if (openFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     //showing the ccorresponding selected photo   
+                    // Read through memory, so the picked file is not held open while it is shown
+                    // and the save can write over it.
                     try
-                    { PicPhoto.Image = new Bitmap(openFileDialog1.FileName); }
+                    { PicPhoto.Image = Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(openFileDialog1.FileName))); }
                     catch
                     {
                         new MyMessageBox(".فایل انتخاب شده عکس نیست", "پیام");
