@@ -130,7 +130,7 @@ namespace Arz.Classes
             // The constraint name is fixed, so adding it a second time fails and is swallowed. The
             // statement also fails unless TblUser with column ID and the named table with FkUserID
             // both exist.
-            myCmm.CommandText = "ALTER TABLE TblReminder ADD CONSTRAINT table1_fkfield_fk FOREIGN KEY (FkUserID) REFERENCES TblUser (ID)";
+            myCmm.CommandText = "ALTER TABLE TblRmnder ADD CONSTRAINT table1_fkfield_fk FOREIGN KEY (FkUserID) REFERENCES TblUser (ID)";
             myCmm.Connection = myConn;
             try
             {
