@@ -198,6 +198,11 @@ namespace Arz.Base
 
         private void dataGridView2_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            // A click on a column header (row -1) is no action on the current row.
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             bool flag = false;
             string text;
             if (Arz.Properties.Settings.Default.selectedLanguage == "Farsi")
