@@ -110,6 +110,7 @@ namespace Arz.Base
             frmCustomer.CustType = this.CustType;
             frmCustomer.IDTarafHesab = this.IDTarafHesab;
             frmCustomer.ShowDialog();
+            frmCustomer.Dispose();
             // Both tables are refilled after the modal dialog closes, whatever its result.
             this.tblCustomerTableAdapter.FillByCustType(this.arzDataDataSet.TblCustomer, this.CustType);
             this.custHesabTableAdapter.FillByCustType(this.arzDataDataSet.CustHesab, this.CustType);
@@ -295,6 +296,7 @@ namespace Arz.Base
                     int? sortValue = 0;
                     adapter2.UpdateSortValue(sortValue, (int)this.dataGridView2.CurrentRow.Cells["HesabID"].Value);
                 }
+                frmCustomer.Dispose();
                 this.tblCustomerTableAdapter.FillByCustType(this.arzDataDataSet.TblCustomer, this.CustType);
                 this.custHesabTableAdapter.FillByCustType(this.arzDataDataSet.CustHesab, this.CustType);
             }
@@ -321,12 +323,14 @@ namespace Arz.Base
                 avval.CustName = this.dataGridView2.CurrentRow.Cells["custNameDataGridViewTextBoxColumn"].Value.ToString();
                 avval.HesabID = (int)this.dataGridView2.CurrentRow.Cells["HesabID"].Value;
                 avval.ShowDialog();
+                avval.Dispose();
             }
             if (e.ColumnIndex == 22)
             {
                 FrmKholaseHesab khalase = new FrmKholaseHesab();
                 khalase.HesabID = (int)this.dataGridView2.CurrentRow.Cells["HesabID"].Value;
                 khalase.ShowDialog();
+                khalase.Dispose();
             }
         }
 
