@@ -142,13 +142,14 @@ namespace Arz.Classes
         }
         /// <summary>
         /// Runs on KeyDown, and SuppressKeyPress keeps every other key from reaching the control.
-        /// Back and Delete pass. Decimal is only the keypad point.
+        /// Back and Delete pass. Decimal is only the keypad point. A digit key held with Shift types
+        /// its symbol, so it is suppressed too.
         /// </summary>
         void getnumber(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Back ||
                 e.KeyCode == System.Windows.Forms.Keys.Delete) return;
-            if (e.KeyCode != System.Windows.Forms.Keys.NumPad0 && e.KeyCode != System.Windows.Forms.Keys.NumPad1 && e.KeyCode != System.Windows.Forms.Keys.NumPad2 && e.KeyCode != System.Windows.Forms.Keys.NumPad3 &&
+            if (e.Shift || e.KeyCode != System.Windows.Forms.Keys.NumPad0 && e.KeyCode != System.Windows.Forms.Keys.NumPad1 && e.KeyCode != System.Windows.Forms.Keys.NumPad2 && e.KeyCode != System.Windows.Forms.Keys.NumPad3 &&
                 e.KeyCode != System.Windows.Forms.Keys.NumPad4 && e.KeyCode != System.Windows.Forms.Keys.NumPad5 && e.KeyCode != System.Windows.Forms.Keys.NumPad6 && e.KeyCode != System.Windows.Forms.Keys.NumPad7 &&
                 e.KeyCode != System.Windows.Forms.Keys.NumPad8 && e.KeyCode != System.Windows.Forms.Keys.NumPad9 &&
                 e.KeyCode != System.Windows.Forms.Keys.D0 && e.KeyCode != System.Windows.Forms.Keys.D1 && e.KeyCode != System.Windows.Forms.Keys.D2 && e.KeyCode != System.Windows.Forms.Keys.D3 &&
