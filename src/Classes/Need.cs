@@ -167,9 +167,9 @@ namespace Arz.Classes
         }
         void get_text(object sender, KeyEventArgs e)
         {
-            // Only top-row digit keys are blocked, since their key codes 48 to 57 equal the
-            // characters '0' to '9'.
-            if (Char.IsDigit((char)e.KeyCode))
+            // Top-row digit keys have the key codes 48 to 57, equal to the characters '0' to '9';
+            // the keypad digits have codes of their own.
+            if (Char.IsDigit((char)e.KeyCode) || (e.KeyCode >= System.Windows.Forms.Keys.NumPad0 && e.KeyCode <= System.Windows.Forms.Keys.NumPad9))
             {
                 e.SuppressKeyPress = true;
             }
