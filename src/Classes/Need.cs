@@ -40,7 +40,7 @@ namespace Arz.Classes
                 if (c.Controls.Count != 0)
                     A.Add(c);
                 else
-                    if (c is TextBox || c is ComboBox || c is ListBox || c is CheckBox)
+                    if (c is TextBox || c is ComboBox || c is ListBox || c is CheckBox || c is MaskedTextBox || c is RadioButton)
                 {
                     c.KeyUp += nextctr;
                     c.Leave += leavecolor_trim;
