@@ -22,6 +22,8 @@ namespace Arz.Classes
             stVertical.Alignment = StringAlignment.Center;
             stVertical.LineAlignment = StringAlignment.Center;
             pe.Graphics.DrawString(VirticalText, Font, myBrush, new Rectangle(0, 0, Width, Height), stVertical);
+            myBrush.Dispose();
+            stVertical.Dispose();
         }
     }
 }
