@@ -181,14 +181,16 @@ namespace Arz.Base
                     // "...\Photos\57.jpg". CurrentProgPath is set only where IsPicSelected becomes
                     // true.
                     StaffImgS = System.IO.Path.Combine(CurrentProgPath, PostID + ".jpg");
-                    // The path is stored before the file is written, and an error while writing is
-                    // ignored.
-                    tblCustomerTableAdapter1.UpdateQuery(NationCode, CustName, Tel1, Mob1, Tel2, Mob2, Address1, Address2, null, EmailAddress, CustType, StaffImgS, PostID);
+                    // The path is stored only after the file is written. An error while writing
+                    // leaves the record as it was and is shown.
                     try
-                    { PicPhoto.Image.Save(StaffImgS); }
+                    {
+                        PicPhoto.Image.Save(StaffImgS);
+                        tblCustomerTableAdapter1.UpdateQuery(NationCode, CustName, Tel1, Mob1, Tel2, Mob2, Address1, Address2, null, EmailAddress, CustType, StaffImgS, PostID);
+                    }
                     catch
                     {
-
+                        new MyMessageBox(".ذخیره عکس انجام نشد", "پیام");
                     }
                 }
 
@@ -247,7 +249,15 @@ namespace Arz.Base
                 if (openFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     //showing the ccorresponding selected photo   
-                    PicPhoto.Image = new Bitmap(openFileDialog1.FileName);
+                    // Read through memory, so the picked file is not held open while it is shown
+                    // and the save can write over it.
+                    try
+                    { PicPhoto.Image = Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(openFileDialog1.FileName))); }
+                    catch
+                    {
+                        new MyMessageBox(".فایل انتخاب شده عکس نیست", "پیام");
+                        return;
+                    }
                     string Qq = openFileDialog1.FileName;
                     // Photos go in a "Photos" subfolder, which is created if absent.
                     CurrentProgPath = System.IO.Path.Combine(PublicVar.SavePicturePath, "Photos");

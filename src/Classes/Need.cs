@@ -40,7 +40,7 @@ namespace Arz.Classes
                 if (c.Controls.Count != 0)
                     A.Add(c);
                 else
-                    if (c is TextBox || c is ComboBox || c is ListBox || c is CheckBox)
+                    if (c is TextBox || c is ComboBox || c is ListBox || c is CheckBox || c is MaskedTextBox || c is RadioButton)
                 {
                     c.KeyUp += nextctr;
                     c.Leave += leavecolor_trim;
@@ -142,13 +142,14 @@ namespace Arz.Classes
         }
         /// <summary>
         /// Runs on KeyDown, and SuppressKeyPress keeps every other key from reaching the control.
-        /// Back and Delete pass. Decimal is only the keypad point.
+        /// Back and Delete pass. Decimal is only the keypad point. A digit key held with Shift types
+        /// its symbol, so it is suppressed too.
         /// </summary>
         void getnumber(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Back ||
                 e.KeyCode == System.Windows.Forms.Keys.Delete) return;
-            if (e.KeyCode != System.Windows.Forms.Keys.NumPad0 && e.KeyCode != System.Windows.Forms.Keys.NumPad1 && e.KeyCode != System.Windows.Forms.Keys.NumPad2 && e.KeyCode != System.Windows.Forms.Keys.NumPad3 &&
+            if (e.Shift || e.KeyCode != System.Windows.Forms.Keys.NumPad0 && e.KeyCode != System.Windows.Forms.Keys.NumPad1 && e.KeyCode != System.Windows.Forms.Keys.NumPad2 && e.KeyCode != System.Windows.Forms.Keys.NumPad3 &&
                 e.KeyCode != System.Windows.Forms.Keys.NumPad4 && e.KeyCode != System.Windows.Forms.Keys.NumPad5 && e.KeyCode != System.Windows.Forms.Keys.NumPad6 && e.KeyCode != System.Windows.Forms.Keys.NumPad7 &&
                 e.KeyCode != System.Windows.Forms.Keys.NumPad8 && e.KeyCode != System.Windows.Forms.Keys.NumPad9 &&
                 e.KeyCode != System.Windows.Forms.Keys.D0 && e.KeyCode != System.Windows.Forms.Keys.D1 && e.KeyCode != System.Windows.Forms.Keys.D2 && e.KeyCode != System.Windows.Forms.Keys.D3 &&
@@ -166,9 +167,9 @@ namespace Arz.Classes
         }
         void get_text(object sender, KeyEventArgs e)
         {
-            // Only top-row digit keys are blocked, since their key codes 48 to 57 equal the
-            // characters '0' to '9'.
-            if (Char.IsDigit((char)e.KeyCode))
+            // Top-row digit keys have the key codes 48 to 57, equal to the characters '0' to '9';
+            // the keypad digits have codes of their own.
+            if (Char.IsDigit((char)e.KeyCode) || (e.KeyCode >= System.Windows.Forms.Keys.NumPad0 && e.KeyCode <= System.Windows.Forms.Keys.NumPad9))
             {
                 e.SuppressKeyPress = true;
             }
