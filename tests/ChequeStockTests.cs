@@ -120,7 +120,7 @@ namespace Arz.Tests
         long[] Stock()
         {
             return new[] {
-                TestDb.Exec("INSERT INTO TblAnbar (FkArzID, TedadMojood, FeeArz) VALUES (?, 300, 50000)", usd),
+                TestDb.Exec("INSERT INTO TblAnbar (FkArzID, TedadMojood, FeeArz) VALUES (?, 300.5, 50000)", usd),
                 TestDb.Exec("INSERT INTO TblAnbar (FkArzID, TedadMojood, FeeArz) VALUES (?, 100, 60000)", eur),
                 TestDb.Exec("INSERT INTO TblAnbar (FkArzID, TedadMojood, FeeArz) VALUES (?, 200, 52000)", usd) };
         }
@@ -130,33 +130,58 @@ namespace Arz.Tests
             return ((Label)TestDb.Field(frm, name)).Text;
         }
 
+        /// <summary>Opens the stock screen from the main menu; read sees it before it is cancelled.</summary>
+        static MoaMelat.FrmAnbarSelect StockFromMenu(FrmMain main, Action<MoaMelat.FrmAnbarSelect> read)
+        {
+            MoaMelat.FrmAnbarSelect frm = null;
+            var timer = new Timer { Interval = 30 };
+            timer.Tick += (s, e) =>
+            {
+                timer.Stop();
+                frm = Application.OpenForms.OfType<MoaMelat.FrmAnbarSelect>().Single();
+                read(frm);
+                TestDb.Call(frm, "BtnCancel_Click", null, null);
+            };
+            timer.Start();
+            TestDb.Call(main, "MnuAnbar_Click", null, null);
+            timer.Dispose();
+            return frm;
+        }
+
+        static object[] StockRows(MoaMelat.FrmAnbarSelect frm)
+        {
+            return frm.dataGridView1.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value).ToArray();
+        }
+
         [Fact]
         public void Stock_screen_from_the_menu_lists_the_rows_of_the_chosen_currency_and_cancel_closes_it()
         {
             long[] ids = Stock();
             var main = new FrmMain();
             main.Show();
-            MoaMelat.FrmAnbarSelect frm = null;
             object[] first = null, chosen = null;
-            var timer = new Timer { Interval = 30 };
-            timer.Tick += (s, e) =>
+            string kol = null, sel = null;
+            decimal fee = 0;
+            var frm = StockFromMenu(main, f =>
             {
-                timer.Stop();
-                frm = Application.OpenForms.OfType<MoaMelat.FrmAnbarSelect>().Single();
-                first = frm.dataGridView1.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value).ToArray();
-                frm.CmbArzID.SelectedValue = (int)usd;
-                chosen = frm.dataGridView1.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value).ToArray();
-                TestDb.Call(frm, "BtnCancel_Click", null, null);
-            };
-            timer.Start();
-            TestDb.Call(main, "MnuAnbar_Click", null, null);
+                first = StockRows(f);
+                kol = Label(f, "LblKolMojoodi");
+                sel = Label(f, "LblMeghdarSelKol");
+                fee = f.FeeKol;
+                f.CmbArzID.SelectedValue = (int)eur;
+                chosen = StockRows(f);
+            });
             Assert.False(frm.Visible);
-            Assert.Equal(new object[] { (int)ids[1] }, first);
-            Assert.Equal(new object[] { (int)ids[0], (int)ids[2] }, chosen);
+            Assert.Equal(new object[] { (int)ids[0], (int)ids[2] }, first);
+            Assert.Equal(new object[] { (int)ids[1] }, chosen);
             Assert.False(frm.dataGridView1.Columns["MeghdarSel"].Visible);
-            Assert.Equal("500", Label(frm, "LblKolMojoodi"));
-            Assert.Equal("500", Label(frm, "LblMeghdarSelKol"));
-            Assert.Equal(25400000, frm.FeeKol);
+            Assert.Equal(500.5m.ToString(), kol);
+            Assert.Equal(500.5m.ToString(), sel);
+            Assert.Equal(25425000m, fee);
+
+            TestDb.Exec("DELETE FROM TblArz WHERE ArzID = ?", eur);
+            frm = StockFromMenu(main, f => first = StockRows(f));
+            Assert.Equal(new object[] { (int)ids[0], (int)ids[2] }, first);
             main.Close();
         }
 
@@ -171,11 +196,15 @@ namespace Arz.Tests
             rows[0].Cells["MeghdarSel"].Value = "400";
             var closer = new FormCloser();
             using (closer)
+            {
                 TestDb.Call(frm, "dataGridView1_CellEndEdit_1", null, null);
-            Assert.Equal(".مقدار وارد شده از موجودی بیشتر است", closer.Messages.Single());
+                TestDb.Call(frm, "BtnOk_Click", null, null);
+            }
+            Assert.Equal(new[] { ".مقدار وارد شده از موجودی بیشتر است", ".مقدار وارد شده از موجودی بیشتر است" }, closer.Messages);
             Assert.Equal("خطای مقدار", Label(frm, "LblMeghdarSelKol"));
+            Assert.NotEqual(DialogResult.OK, frm.DialogResult);
 
-            rows[0].Cells["MeghdarSel"].Value = "120";
+            rows[0].Cells["MeghdarSel"].Value = 120.5m.ToString();
             rows[1].Cells["MeghdarSel"].Value = "200";
             TestDb.Call(frm, "dataGridView1_CellEndEdit_1", null, null);
             TestDb.Call(frm, "BtnOk_Click", null, null);
@@ -184,8 +213,8 @@ namespace Arz.Tests
             Assert.Equal("USD", frm.ArzName);
             Assert.Equal(new[] { (int)ids[0], (int)ids[2] }, frm.AnbarID);
             Assert.Equal(new[] { 180m, 0m }, frm.MandehSatr);
-            Assert.Equal("320", Label(frm, "LblMeghdarSelKol"));
-            Assert.Equal(16400000, frm.FeeKol);
+            Assert.Equal(320.5m.ToString(), Label(frm, "LblMeghdarSelKol"));
+            Assert.Equal(16425000m, frm.FeeKol);
             frm.Close();
         }
     }

@@ -14,8 +14,8 @@ namespace Arz.MoaMelat
     /// </summary>
     public class FrmAnbarSelect : Form
     {
-        public int MeghdarSelKol =0 ;
-        public int FeeKol;
+        public decimal MeghdarSelKol =0 ;
+        public decimal FeeKol;
         public decimal[] MandehSatr = new decimal[2];
         public int[] AnbarID = new int[2];
         public int KolMojoodi;
@@ -67,30 +67,30 @@ namespace Arz.MoaMelat
             anbarSelectTableAdapter.Fill(dataSetReports.AnbarSelect);
             tblArzTableAdapter.Fill(arzDataDataSet.TblArz);
             // Both tables are filled first so that this selection, through SelectedIndexChanged,
-            // filters rows that are already loaded. TblArz needs at least two rows, or setting
-            // index 1 throws.
-            CmbArzID.SelectedIndex = 1;
+            // filters rows that are already loaded. The first currency, if any, is the default.
+            CmbArzID.SelectedIndex = CmbArzID.Items.Count > 0 ? 0 : -1;
           
         }
 
         private void SetMeghdar()
         {
-            int kol;
+            decimal kol;
+            MeghdarSelKol = 0;
             for (int i = 0; i < dataGridView1.RowCount; i++)
             {
-                int.TryParse(dataGridView1.Rows[i].Cells["tedadMojoodDataGridViewTextBoxColumn"].Value.ToString(), out kol);
+                decimal.TryParse(dataGridView1.Rows[i].Cells["tedadMojoodDataGridViewTextBoxColumn"].Value.ToString(), out kol);
                 MeghdarSelKol += kol;
             }
             LblMeghdarSelKol.Text = MeghdarSelKol.ToString();
             FeeKol = 0;
-            int Fee;
-            int Tedad;
+            decimal Fee;
+            decimal Tedad;
             Fee = 0;
             Tedad = 0;
             for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
-                int.TryParse(dataGridView1.Rows[i].Cells["feeArzDataGridViewTextBoxColumn"].Value.ToString(), out Fee);
-                int.TryParse(dataGridView1.Rows[i].Cells["tedadMojoodDataGridViewTextBoxColumn"].Value.ToString(), out Tedad);
+                decimal.TryParse(dataGridView1.Rows[i].Cells["feeArzDataGridViewTextBoxColumn"].Value.ToString(), out Fee);
+                decimal.TryParse(dataGridView1.Rows[i].Cells["tedadMojoodDataGridViewTextBoxColumn"].Value.ToString(), out Tedad);
                 FeeKol += Fee * Tedad;
 
             }
@@ -147,12 +147,12 @@ namespace Arz.MoaMelat
             MeghdarSelKol = 0;
             for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
-                int SelKol=0;
-                int Kol=0;
-                // int.TryParse leaves 0 when the text is not a whole number, so such a row adds
+                decimal SelKol=0;
+                decimal Kol=0;
+                // decimal.TryParse leaves 0 when the text is not a number, so such a row adds
                 // nothing to the totals.
-                int.TryParse(dataGridView1.Rows[i].Cells["tedadMojoodDataGridViewTextBoxColumn"].Value.ToString(), out Kol);
-                int.TryParse(dataGridView1.Rows[i].Cells["MeghdarSel"].Value.ToString(), out SelKol);
+                decimal.TryParse(dataGridView1.Rows[i].Cells["tedadMojoodDataGridViewTextBoxColumn"].Value.ToString(), out Kol);
+                decimal.TryParse(dataGridView1.Rows[i].Cells["MeghdarSel"].Value.ToString(), out SelKol);
                 // Stops at the first row whose selection exceeds its stock. MeghdarSelKol then
                 // holds only the earlier rows, and the cost total is not recomputed.
                 if (SelKol > Kol)
@@ -167,14 +167,14 @@ namespace Arz.MoaMelat
             LblMeghdarSelKol.Text = MeghdarSelKol.ToString();
             LblMeghdarSelKol.ForeColor = Color.Blue;
             FeeKol = 0;
-            int Fee;
-            int Tedad;
+            decimal Fee;
+            decimal Tedad;
             Fee = 0;
             Tedad = 0;
             for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
-                int.TryParse(dataGridView1.Rows[i].Cells["feeArzDataGridViewTextBoxColumn"].Value.ToString(), out Fee);
-                int.TryParse(dataGridView1.Rows[i].Cells["MeghdarSel"].Value.ToString(), out Tedad);
+                decimal.TryParse(dataGridView1.Rows[i].Cells["feeArzDataGridViewTextBoxColumn"].Value.ToString(), out Fee);
+                decimal.TryParse(dataGridView1.Rows[i].Cells["MeghdarSel"].Value.ToString(), out Tedad);
                 // Purchase cost is fee times selected amount. For example, a fee of 50,000 for 3
                 // units adds 150,000.
                 FeeKol += Fee * Tedad;
@@ -195,13 +195,13 @@ namespace Arz.MoaMelat
         /// </summary>
         private void anbarSelectBindingSource_ListChanged(object sender, ListChangedEventArgs e)
         {
-            int Kol = 0;
-            int KolKol = 0;
+            decimal Kol = 0;
+            decimal KolKol = 0;
             for (int i = 0; i < dataGridView1.RowCount; i++)
             {
                 
                 dataGridView1.Rows[i].Cells["MeghdarSel"].Value = 0;
-                int.TryParse(dataGridView1.Rows[i].Cells["tedadMojoodDataGridViewTextBoxColumn"].Value.ToString(), out Kol);
+                decimal.TryParse(dataGridView1.Rows[i].Cells["tedadMojoodDataGridViewTextBoxColumn"].Value.ToString(), out Kol);
                 KolKol += Kol;
             }
             LblKolMojoodi.Text = KolKol.ToString();
@@ -231,6 +231,12 @@ namespace Arz.MoaMelat
                 Decimal.TryParse(dataGridView1.Rows[i].Cells["MeghdarSel"].Value.ToString(), out SelKol);
                 // For example, a stock of 500 with 120 selected leaves 380.
                 MandehSatr[i] = Kol - SelKol;
+                // A selection above its row's stock is refused, as on editing; the dialog stays open.
+                if (MandehSatr[i] < 0)
+                {
+                    new MyMessageBox(".مقدار وارد شده از موجودی بیشتر است", "پیام");
+                    return;
+                }
             }
 
            
