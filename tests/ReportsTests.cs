@@ -137,7 +137,11 @@ namespace Arz.Tests
             Assert.Equal(new[] { "علی دلار 0 140 بستانکار" }, Rows(Balances("%اشخاص%", creditors).dataGridView1, BalanceColumns));
             Assert.Equal(new[] { "رضا دلار 40 0 بدهکار", "علی دلار 0 140 بستانکار" }, Rows(Balances("%اشخاص%", dollars).dataGridView1, BalanceColumns));
             Assert.Equal(new[] { "رضا دلار 40 0 بدهکار" }, Rows(Balances("%اشخاص%", c => { debtors(c); dollars(c); }).dataGridView1, BalanceColumns));
-            Assert.Equal(new[] { "صندوق دلار 100 0 بدهکار", "صندوق ریال 0 5000000 بستانکار" }, Rows(Balances("Not").dataGridView1, BalanceColumns));
+            var others = Balances("Not");
+            var otherRows = new[] { "صندوق دلار 100 0 بدهکار", "صندوق ریال 0 5000000 بستانکار" };
+            Assert.Equal(otherRows, Rows(others.dataGridView1, BalanceColumns));
+            TestDb.Call(others, "bPersianCalenderTextBox1_TextChanged", null, null);
+            Assert.Equal(otherRows, Rows(others.dataGridView1, BalanceColumns));
         }
 
         [Fact]
@@ -160,6 +164,11 @@ namespace Arz.Tests
             var lines = Modal(() => TestDb.Call(frm, "dataGridView1_CellMouseDoubleClick", null, null),
                 f => ((ArzDataDataSet)TestDb.Field(f, "arzDataDataSet")).Moein3.Copy());
             Assert.Equal(new[] { "1403/01/10 دلار خرید 0 100 -100", "1403/01/20 دلار حواله 0 40 -140" }, Rows(lines, LedgerColumns));
+
+            Func<string, string> click = column => Modal(() => TestDb.Call(frm, "dataGridView1_CellContentClick", null,
+                new DataGridViewCellEventArgs(frm.dataGridView1.Columns[column].Index, 1)), f => f.Name);
+            Assert.Null(click("custNameDataGridViewTextBoxColumn"));
+            Assert.Equal("FrmMoein2", click("BtnList"));
         }
 
         FrmMoein2 Ledger(string sDate, bool allArz)

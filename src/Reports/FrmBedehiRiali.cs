@@ -42,12 +42,12 @@ namespace Arz.Reports
         /// </summary>
         private void FillData()
         {
+            // The "Not" branches below replace "Not" by a single pattern in this copy only, so the
+            // field keeps "Not" and a later FillData call takes the same branch.
+            string CustType = this.CustType;
             // Mande bedehi
             if (RptType == "0")
             {
-                // "Not" is replaced by a single pattern. After this, CustType no longer equals
-                // "Not", so a later FillData call takes the else branch with the pattern as its
-                // value.
                 if (CustType == "Not")
                 {
                     CustType = "%اشخاص%";
@@ -341,7 +341,8 @@ namespace Arz.Reports
         {
             // Clicking the "Details" link cell opens the same ledger. The handler reads only
             // CurrentRow, so the null arguments go unused.
-            dataGridView1_CellMouseDoubleClick(null, null);
+            if (e.ColumnIndex == BtnList.Index && e.RowIndex >= 0)
+                dataGridView1_CellMouseDoubleClick(null, null);
         }
 
         private void FrmBedehiRiali_SizeChanged(object sender, EventArgs e)
