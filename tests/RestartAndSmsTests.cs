@@ -171,7 +171,7 @@ namespace Arz.Tests
             using (var server = new SmsServer("arz", "secret"))
             {
                 for (int i = 1; i <= 10; i++)
-                    Assert.Equal("پیام با موفقیت ارسال شد", Send("09121111111\n09122222222", "Salam " + i));
+                    Assert.Equal("پیام با موفقیت ارسال شد", Send("09121111111\r\n\r\n09122222222\r\n", "Salam " + i));
                 Assert.Equal(Enumerable.Range(1, 10).SelectMany(i => new[] { "09121111111\t3000123\tSalam " + i, "09122222222\t3000123\tSalam " + i }),
                     File.ReadAllLines(server.Log));
             }
@@ -189,7 +189,7 @@ namespace Arz.Tests
         }
 
         [Fact]
-        public void Send_SMS_with_no_panel_saved_says_so_and_opens_the_panel_form()
+        public void Send_SMS_with_no_panel_saved_says_so_opens_the_panel_form_and_sends_with_the_panel_saved_there()
         {
             var opened = new List<string>();
             var timer = new Timer { Interval = 30 };
@@ -197,24 +197,47 @@ namespace Arz.Tests
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
+                    if (opened.Contains(form.Name + ":"))
+                        continue;
                     opened.Add(form.Name + ":" + form.Controls["LblMessage"]?.Text);
-                    form.Close();
+                    if (form is SMSForms.FrmSMSPanel)
+                    {
+                        ((TextBox)TestDb.Field(form, "TxtPanelUser")).Text = "arz";
+                        ((TextBox)TestDb.Field(form, "TxtPanelPass")).Text = "secret";
+                        ((TextBox)TestDb.Field(form, "TxtPanelNumber")).Text = "3000123";
+                        form.BeginInvoke(new Action(() => TestDb.Call(form, "BtnSave_Click", null, null)));
+                    }
+                    else
+                        form.Close();
                 }
             };
             timer.Start();
-            TestDb.Call(new SMSForms.FrmSendSMS(), "FrmSendSMS_Load", null, null);
+            var frm = new SMSForms.FrmSendSMS();
+            TestDb.Call(frm, "FrmSendSMS_Load", null, null);
             timer.Dispose();
-            Assert.Equal(new[] { "MyMessageBox:.مشخصات پنل پیامک ثبت نشده است", "FrmSMSPanel:" }, opened);
+            Assert.Equal(new[] { "MyMessageBox:.مشخصات پنل پیامک ثبت نشده است", "FrmSMSPanel:", "MyMessageBox:.عملیات با موفقیت انجام شد" }, opened);
+            using (var server = new SmsServer("arz", "secret"))
+            {
+                frm.TxtReciptionNumbers.Text = "09121111111";
+                frm.TxtMessageBody.Text = "Salam";
+                TestDb.Call(frm, "BtnSend_Click", null, null);
+                Assert.Equal("پیام با موفقیت ارسال شد", frm.Controls["LblMessage"].Text);
+                Assert.Equal(new[] { "09121111111\t3000123\tSalam" }, File.ReadAllLines(server.Log));
+            }
         }
 
-        static SMSForms.FrmEmailSetting SaveEmail(string address)
+        /// <summary>Saves each address in turn on one opening of the e-mail settings form.</summary>
+        static SMSForms.FrmEmailSetting SaveEmail(params string[] addresses)
         {
             var frm = new SMSForms.FrmEmailSetting();
             frm.Show();
-            ((TextBox)TestDb.Field(frm, "TxtSendAddress")).Text = address;
-            ((TextBox)TestDb.Field(frm, "TxtSenderPass")).Text = "pw";
-            using (new FormCloser())
-                TestDb.Call(frm, "BtnSave_Click", null, null);
+            foreach (string address in addresses)
+            {
+                ((TextBox)TestDb.Field(frm, "TxtSendAddress")).Text = address;
+                ((TextBox)TestDb.Field(frm, "TxtSenderPass")).Text = "pw";
+                using (new FormCloser())
+                    TestDb.Call(frm, "BtnSave_Click", null, null);
+            }
             frm.Close();
             return frm;
         }
@@ -223,7 +246,7 @@ namespace Arz.Tests
         public void Email_setting_saved_shows_on_reopening_and_saving_again_updates_it()
         {
             TestDb.Exec("DELETE FROM TblEmailSeting");
-            SaveEmail("first@mail.example");
+            SaveEmail("typo@mail.example", "first@mail.example");
             var frm = new SMSForms.FrmEmailSetting();
             frm.Show();
             Assert.Equal("first@mail.example", ((TextBox)TestDb.Field(frm, "TxtSendAddress")).Text);

@@ -45,6 +45,7 @@ namespace Arz.SMSForms
             if (this.tblEmailSetingTableAdapter1.CountOfEmailSender() == 0)
             {
                 this.tblEmailSetingTableAdapter1.Insert(SenderAddress, SenderPass);
+                PostID = (int)tblEmailSetingTableAdapter1.MaxID();
             }
             else
             {

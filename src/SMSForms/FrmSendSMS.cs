@@ -36,7 +36,7 @@ namespace Arz.SMSForms
             try
             {
                 ServiceReference1.TrezSmsServiceSoapClient c = new ServiceReference1.TrezSmsServiceSoapClient();
-                string[] mobiles = TxtReciptionNumbers.Text.Split('\n');
+                string[] mobiles = TxtReciptionNumbers.Text.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
                 ServiceReference1.ArrayOfString mobiless = new ServiceReference1.ArrayOfString();
 
                 for (int i = 0; i < mobiles.Length; i++)
@@ -58,7 +58,7 @@ namespace Arz.SMSForms
                     else if (yy == 4) { LblMessage.Text = "اعتبار شما برای ارسال پیامک کافی نمی باشد."; LblMessage.ForeColor = System.Drawing.Color.Red; }
 
                     else if (yy == 2) { LblMessage.Text = "پیام با موفقیت ارسال شد."; LblMessage.ForeColor = System.Drawing.Color.Green; }
-                    else if (yy == 0 || yy == 3) { LblMessage.Text = "خطایی رخ داده است."; LblMessage.ForeColor = System.Drawing.Color.Red; }
+                    else { LblMessage.Text = "خطایی رخ داده است."; LblMessage.ForeColor = System.Drawing.Color.Red; }
 
                 }
                 else
@@ -90,6 +90,8 @@ namespace Arz.SMSForms
                 MyMessageBox MessageBox = new MyMessageBox(".مشخصات پنل پیامک ثبت نشده است", "پیام");
                 FrmSMSPanel frm = new FrmSMSPanel();
                 frm.ShowDialog();
+                // A panel saved in the dialog is read as on a load that finds it.
+                if (this.tblSMSPanelTableAdapter1.CountOfRow() > 0) FrmSendSMS_Load(sender, e);
             }
         }
     }
