@@ -96,6 +96,18 @@ namespace Arz.Tests
             string[] before = Balances();
             Assert.Equal(new[] { ali + ":" + eur + "=-70", ali + ":" + usd + "=400", reza + ":" + usd + "=30" }.OrderBy(s => s), before);
 
+            // Reza's opening line fails on the database: the error is shown and nothing is deleted.
+            TestDb.Exec("CREATE TRIGGER Refuse BEFORE INSERT ON TblDetail WHEN NEW.FkHesabID = " + reza + " BEGIN SELECT RAISE(ABORT, 'TblDetail refused'); END");
+            var failed = OpenRestart();
+            var closer = new FormCloser();
+            using (closer)
+                TestDb.Call(failed, "BtnSave1_Click", null, null);
+            failed.Close();
+            Assert.Contains("TblDetail refused", closer.Messages.Single());
+            Assert.Equal(2, TestDb.Scalar("SELECT Count(*) FROM tblFactor WHERE FacType = 'TPQ'"));
+            Assert.Equal(before, Balances());
+            TestDb.Exec("DROP TRIGGER Refuse");
+
             var frm = OpenRestart();
             TestDb.Call(frm, "BtnSave1_Click", null, null);
             Assert.Equal("تعداد کل رکوردهای تولید شده: 3", ((Label)TestDb.Field(frm, "label1")).Text);

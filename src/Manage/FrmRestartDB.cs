@@ -44,11 +44,13 @@ namespace Arz.Manage
                 // The "%" arguments match every value, so balances for all accounts are loaded.
                 bedehkaranTableAdapter.Fill(arzDataDataSet1.Bedehkaran, "%", "%", "%", "%", "%");
 
-                AddSingleRecordAvval();
-
                 // Runs after AddSingleRecordAvval so that FactorID already holds the new opening
-                // document, which is kept.
-                tblFactorTableAdapter1.DeleteAllExcept(this.FactorID);
+                // document, which is kept. If a line of it failed, nothing is deleted and the
+                // lines it did get are taken back, so the balances stay as they were.
+                if (AddSingleRecordAvval())
+                    tblFactorTableAdapter1.DeleteAllExcept(this.FactorID);
+                else
+                    tblDetailTableAdapter1.DeleteByFactorID(this.FactorID);
             }
             else
             {
@@ -62,7 +64,11 @@ namespace Arz.Manage
             }
         }
 
-        private void AddSingleRecordAvval()
+        /// <summary>
+        /// False when a line's insert failed; the error has then been shown and no later row is
+        /// posted.
+        /// </summary>
+        private bool AddSingleRecordAvval()
         {
             RateTime = DateTime.Now.Hour.ToString() + ":" + DateTime.Now.Minute.ToString();
 
@@ -79,7 +85,8 @@ namespace Arz.Manage
             for (int i = 0; i < dataGridView1.RowCount; i++)
             {
                 Fee = 0;
-                // A row whose cells fail the casts is skipped and not counted in CountRec.
+                // A row whose cells fail the casts is skipped and not counted in CountRec; a
+                // failed insert stops the posting.
                 try
                 {
                     MablaghArzBed = (decimal)dataGridView1.Rows[i].Cells["mandeBedehiDataGridViewTextBoxColumn"].Value;
@@ -104,8 +111,13 @@ namespace Arz.Manage
                                                   "", Classes.PublicVar.TodayDate, "ثبت موجودی اولیه حساب ",0, "");
                     CountRec++;
                 }
-                catch
+                catch (InvalidCastException)
                 { }
+                catch (Exception ex)
+                {
+                    new Classes.MyMessageBox(ex.Message, "پیام");
+                    return false;
+                }
 
                 // Integer percent: 3 rows give 33, 66, 100. With no rows the loop never runs, so
                 // there is no division by zero.
@@ -113,6 +125,7 @@ namespace Arz.Manage
             }
 
             label1.Text = "تعداد کل رکوردهای تولید شده: " + CountRec.ToString();
+            return true;
         }
 
         private void chkAll_CheckedChanged(object sender, EventArgs e)
