@@ -98,6 +98,7 @@ namespace Arz.Reports
                 if (RdoBes.Checked) Frm.BedBesType = "Bes";
             }
             Frm.ShowDialog(this);
+            Frm.Dispose();
         }
     }
 }

@@ -50,14 +50,15 @@ namespace Arz.Reports
             // Reset every total first, so a lookup that fails below shows zero instead of the
             // previous currency's figure.
             SumSellLast = SumBuyLast = SumSellToday = SumBuyToday = 0;
-            // If SelectedValue is null or not an int, the cast throws and ArzID keeps its previous
-            // value, which starts at 0.
+            // If SelectedValue is null or not an int, the cast throws and ArzID is 0, which no
+            // currency has, so the totals stay zero.
             try
             {
                 ArzID = (int)this.CmbArz.SelectedValue;
             }
             catch
             {
+                ArzID = 0;
             }
             var dt = new System.Data.DataTable();
             // An empty result or a DBNull sum throws here and leaves the total at zero; the same
