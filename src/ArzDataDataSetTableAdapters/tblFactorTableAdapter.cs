@@ -16,11 +16,6 @@ namespace Arz.ArzDataDataSetTableAdapters
             return 1;
         }
 
-        public int? MaxFactorId()
-        {
-            return Scalar("SELECT Max(FactorID) FROM tblFactor");
-        }
-
         public int UpdateFactorNo(string FactorNo, int FactorID)
         {
             return Execute("UPDATE tblFactor SET FactorNo = ? WHERE FactorID = ?", FactorNo, FactorID);

@@ -75,8 +75,8 @@ namespace Arz.Manage
             tblFactorTableAdapter1.Insert("0", Classes.PublicVar.TodayDate, "ثبت موجودی اولیه حساب ", RateTime
                                     , true, "CBS", "", publicVar.ToMiladi(Classes.PublicVar.TodayDate), Classes.PublicVar.UserID);
 
-            // Assumes the insert above received the highest id.
-            FactorID = (int)tblFactorTableAdapter1.MaxFactorId();
+            // The id the insert above received.
+            FactorID = tblFactorTableAdapter1.InsertedFactorID;
             tblFactorTableAdapter1.UpdateFactorNo(FactorID.ToString(), FactorID); //ثبت شماره فاکتور
 
             int CountRec = 0;
