@@ -121,7 +121,7 @@ namespace Arz.Manage
 
                 // Integer percent: 3 rows give 33, 66, 100. With no rows the loop never runs, so
                 // there is no division by zero.
-                progressBar1.Value = (((i + 1) * 100) / (int)dataGridView1.RowCount);
+                progressBar1.Value = (((i + 1) * 100) / dataGridView1.RowCount);
             }
 
             label1.Text = "تعداد کل رکوردهای تولید شده: " + CountRec.ToString();
