@@ -51,7 +51,7 @@ namespace Arz.SMSForms
             {
                 this.tblEmailSetingTableAdapter1.Update(SenderAddress, SenderPass, PostID);
             }
-            MyMessageBox MessageBox = new MyMessageBox("It saved.", null);
+            new MyMessageBox("It saved.", null);
         }
     }
 }

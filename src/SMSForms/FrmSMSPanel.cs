@@ -43,7 +43,7 @@ namespace Arz.SMSForms
             {
                 this.tblSMSPanelTableAdapter1.Update(TxtPanelUser.Text, TxtPanelPass.Text, TxtPanelNumber.Text, IDPanel);
             }
-            MyMessageBox MessageBox = new MyMessageBox(new PublicVar().MsgSuccessFa, "پیام");
+            new MyMessageBox(new PublicVar().MsgSuccessFa, "پیام");
             this.Close();
         }
 

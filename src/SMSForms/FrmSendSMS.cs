@@ -87,7 +87,7 @@ namespace Arz.SMSForms
             }
             else
             {
-                MyMessageBox MessageBox = new MyMessageBox(".مشخصات پنل پیامک ثبت نشده است", "پیام");
+                new MyMessageBox(".مشخصات پنل پیامک ثبت نشده است", "پیام");
                 FrmSMSPanel frm = new FrmSMSPanel();
                 frm.ShowDialog();
                 // A panel saved in the dialog is read as on a load that finds it.
