@@ -60,8 +60,8 @@ namespace Arz.Reports
                 }
                 else
                 {
-                    // Only this branch passes the five separate customer-type values; every other
-                    // fill takes the single CustType.
+                    // Only this fill takes five customer-type patterns; all five get CustType, the
+                    // one pattern every other fill takes.
                     bedehiRialiTableAdapter.Fill(arzDataDataSet.BedehiRiali, SDate, EDate, CustType, CustType, CustType, CustType, CustType);
 
                     try { bedehiRiali2TableAdapter.Fill(arzDataDataSet.BedehiRiali2, SDate, EDate, CustType); }
