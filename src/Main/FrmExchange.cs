@@ -84,7 +84,7 @@ namespace Arz.Main
         private void BtnSave_Click(object sender, EventArgs e)
         {
             // Used as the rate on both commission rows.
-            int reminder = 1;
+            int karmozdFee = 1;
 
             // This is the mask text when no digit has been typed.
             if (TxtfacDate.Text == "----/--/--")
@@ -99,7 +99,7 @@ namespace Arz.Main
                 // Hour and minute are not zero-padded, e.g. 9:05 becomes "9:5".
                 string clock = DateTime.Now.Hour.ToString() + ":" + DateTime.Now.Minute.ToString();
 
-                bool boolenum = true;
+                bool isConfirm = true;
                 if (PostDetailsID == -1)
                 {
                     // Every amount, currency and account is read before the first header is written,
@@ -166,13 +166,13 @@ namespace Arz.Main
                     // insert is retried once. A second failure propagates.
                     try
                     {
-                        tblFactorTableAdapter1.Insert(FactorNo, facDate, FacDesc, clock, boolenum, FacType, "", publicVar.ToMiladi(facDate), PublicVar.UserID);
+                        tblFactorTableAdapter1.Insert(FactorNo, facDate, FacDesc, clock, isConfirm, FacType, "", publicVar.ToMiladi(facDate), PublicVar.UserID);
                     }
                     catch (Exception)
                     {
                         UpdateDBClass updateDBClass=new UpdateDBClass();
                         updateDBClass.TblFactorMiladiDate();
-                        tblFactorTableAdapter1.Insert(FactorNo, facDate, FacDesc, clock, boolenum, FacType, "", publicVar.ToMiladi(facDate), PublicVar.UserID);
+                        tblFactorTableAdapter1.Insert(FactorNo, facDate, FacDesc, clock, isConfirm, FacType, "", publicVar.ToMiladi(facDate), PublicVar.UserID);
 
                     }
                     // The new header's id is the one its insert received. The factor number is then
@@ -201,7 +201,7 @@ namespace Arz.Main
                     tblDetailTableAdapter1.Insert(FactorID, CustID1, HesabID1, FKArzID1, Fee1, MablaghArz1, 0, (MablaghArz1 * Fee1), 0, TahvilType, TahvilDate, Tozihat,0,FishCode);
                     tblDetailTableAdapter1.Insert(FactorID, CustID1, HesabID1, FKArzID2, Fee10, 0, MablaghArz2, 0, (MablaghArz2 * Fee10), TahvilType, TahvilDate, Tozihat,0,FishCode);
                     //کارمزد
-                    tblDetailTableAdapter1.Insert(FactorID, CustID1, HesabID1, (int)comboBox2.SelectedValue, reminder, 0, Karmozd1, 0, Karmozd1, TahvilType, TahvilDate, "کارمزد",0,FishCode);
+                    tblDetailTableAdapter1.Insert(FactorID, CustID1, HesabID1, (int)comboBox2.SelectedValue, karmozdFee, 0, Karmozd1, 0, Karmozd1, TahvilType, TahvilDate, "کارمزد",0,FishCode);
 
 
 
@@ -209,13 +209,13 @@ namespace Arz.Main
                     if (TxtFacdesc.Text.Trim() == "") FacDesc = "فروش به " + CmbName2.Text + " @ " + this.TxtFee2.Text; else FacDesc = TxtFacdesc.Text;
                     try
                     {
-                        tblFactorTableAdapter1.Insert(FactorNo, facDate, FacDesc, clock, boolenum, FacType, "", publicVar.ToMiladi(facDate), PublicVar.UserID);
+                        tblFactorTableAdapter1.Insert(FactorNo, facDate, FacDesc, clock, isConfirm, FacType, "", publicVar.ToMiladi(facDate), PublicVar.UserID);
                     }
                     catch (Exception)
                     {
                         UpdateDBClass updateDBClass = new UpdateDBClass();
                         updateDBClass.TblFactorMiladiDate();
-                        tblFactorTableAdapter1.Insert(FactorNo, facDate, FacDesc, clock, boolenum, FacType, "", publicVar.ToMiladi(facDate), PublicVar.UserID);
+                        tblFactorTableAdapter1.Insert(FactorNo, facDate, FacDesc, clock, isConfirm, FacType, "", publicVar.ToMiladi(facDate), PublicVar.UserID);
 
                     }
                     FactorID = tblFactorTableAdapter1.InsertedFactorID;
@@ -242,7 +242,7 @@ namespace Arz.Main
                     tblDetailTableAdapter1.Insert(FactorID, CustID2, HesabID2, FKArzID1, Fee2, 0, MablaghArz3, 0, (MablaghArz3 * Fee2), TahvilType, TahvilDate, Tozihat,0,FishCode);
                     tblDetailTableAdapter1.Insert(FactorID, CustID2, HesabID2, FKArzID3, Fee20, MablaghArz4, 0, (MablaghArz4 * Fee20), 0, TahvilType, TahvilDate, Tozihat,0,FishCode);
                     //کارمزد
-                    tblDetailTableAdapter1.Insert(FactorID, CustID2, HesabID2, (int)comboBox5.SelectedValue, reminder, Karmozd2, 0, Karmozd2, 0, TahvilType, TahvilDate, "کارمزد",0,FishCode);
+                    tblDetailTableAdapter1.Insert(FactorID, CustID2, HesabID2, (int)comboBox5.SelectedValue, karmozdFee, Karmozd2, 0, Karmozd2, 0, TahvilType, TahvilDate, "کارمزد",0,FishCode);
 
                 }
                 else
