@@ -282,28 +282,28 @@ namespace Arz.Main
         {
             try
             {
-                decimal c, d;
-                string a = TxtTedad1.Text;
-                string b = TxtTedad2.Text;
-                string f = TxtFee1.Text;
+                decimal tedad, fee;
+                string txtTedad = TxtTedad1.Text;
+                string txtResult = TxtTedad2.Text;
+                string txtFee = TxtFee1.Text;
                 // Group separators are removed and "." is mapped to the culture's decimal
                 // separator before parsing.
-                c = decimal.Parse(a.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
-                d = decimal.Parse(f.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
+                tedad = decimal.Parse(txtTedad.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
+                fee = decimal.Parse(txtFee.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
                 if (comboBox1.Text == "*")
                 {
-                    b = (c * d).ToString();
-                    Lbl02.Text = (c * d).ToString("N2");
+                    txtResult = (tedad * fee).ToString();
+                    Lbl02.Text = (tedad * fee).ToString("N2");
                 }
                 else if (comboBox1.Text == "/")
                 {
-                    b = (c / d).ToString();
-                    Lbl02.Text = (c / d).ToString("N2");
+                    txtResult = (tedad / fee).ToString();
+                    Lbl02.Text = (tedad / fee).ToString("N2");
                 }
 
-                // If the operator is neither "*" nor "/", b still holds the box's own text and is
+                // If the operator is neither "*" nor "/", txtResult still holds the box's own text and is
                 // written back unchanged.
-                TxtTedad2.Text = b.Replace(GroupSeparator, "").Replace("/", ".");
+                TxtTedad2.Text = txtResult.Replace(GroupSeparator, "").Replace("/", ".");
             }
             catch
             {
@@ -326,24 +326,24 @@ namespace Arz.Main
         {
             try
             {
-                decimal c, d;
-                string a = TxtTedad3.Text;
-                string b = TxtTedad4.Text;
-                string f = TxtFee2.Text;
-                c = decimal.Parse(a.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
-                d = decimal.Parse(f.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
+                decimal tedad, fee;
+                string txtTedad = TxtTedad3.Text;
+                string txtResult = TxtTedad4.Text;
+                string txtFee = TxtFee2.Text;
+                tedad = decimal.Parse(txtTedad.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
+                fee = decimal.Parse(txtFee.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
                 if (comboBox7.Text == "*")
                 {
-                    b = (c * d).ToString();
-                    Lbl12.Text = (c * d).ToString("N2");
+                    txtResult = (tedad * fee).ToString();
+                    Lbl12.Text = (tedad * fee).ToString("N2");
                 }
                 else if (comboBox7.Text == "/")
                 {
-                    b = (c / d).ToString();
-                    Lbl12.Text = (c / d).ToString("N2");
+                    txtResult = (tedad / fee).ToString();
+                    Lbl12.Text = (tedad / fee).ToString("N2");
                 }
 
-                TxtTedad4.Text = b.Replace(GroupSeparator, "").Replace("/", ".");
+                TxtTedad4.Text = txtResult.Replace(GroupSeparator, "").Replace("/", ".");
             }
             catch
             {
@@ -360,14 +360,14 @@ namespace Arz.Main
             {
                 // Empty or "0" skips the preview and the recalculation.
                 if (TxtTedad1.Text == "" || TxtTedad1.Text == "0") return;
-                decimal b;
-                string a = TxtTedad1.Text;
+                decimal tedad;
+                string txt = TxtTedad1.Text;
 
                 // Unlike the rate boxes, group separators are not stripped here, so a grouped
                 // amount may fail to parse and leave the preview as it was.
-                b = decimal.Parse(a.Replace(".", DecimalSeparator));
+                tedad = decimal.Parse(txt.Replace(".", DecimalSeparator));
 
-                Lbl01.Text = b.ToString("N2");
+                Lbl01.Text = tedad.ToString("N2");
                 this.CalcPrice1();
             }
             catch
@@ -382,10 +382,10 @@ namespace Arz.Main
             try
             {
                 if (TxtFee1.Text == "" || TxtFee1.Text == "0") return;
-                decimal b;
-                string a = TxtFee1.Text;
-                b = decimal.Parse(a.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
-                Lbl0Fee.Text = b.ToString("N2");
+                decimal fee;
+                string txt = TxtFee1.Text;
+                fee = decimal.Parse(txt.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
+                Lbl0Fee.Text = fee.ToString("N2");
                 this.CalcPrice1();
             }
             catch
@@ -400,13 +400,13 @@ namespace Arz.Main
             try
             {
                 if (TxtTedad2.Text == "" || TxtTedad2.Text == "0") return;
-                decimal b;
-                string a = TxtTedad2.Text;
+                decimal tedad;
+                string txt = TxtTedad2.Text;
                 // Only the preview is updated. The rate is not recalculated from a typed second
                 // amount.
-                b = decimal.Parse(a.Replace(".", DecimalSeparator));
+                tedad = decimal.Parse(txt.Replace(".", DecimalSeparator));
 
-                Lbl02.Text = b.ToString("N2");
+                Lbl02.Text = tedad.ToString("N2");
             }
             catch
             {
@@ -420,11 +420,11 @@ namespace Arz.Main
             try
             {
                 if (TxtTedad3.Text == "" || TxtTedad3.Text == "0") return;
-                decimal b;
-                string a = TxtTedad3.Text;
-                b = decimal.Parse(a.Replace(".", DecimalSeparator));
+                decimal tedad;
+                string txt = TxtTedad3.Text;
+                tedad = decimal.Parse(txt.Replace(".", DecimalSeparator));
 
-                Lbl11.Text = b.ToString("N2");
+                Lbl11.Text = tedad.ToString("N2");
                 this.CalcPrice2();
             }
             catch
@@ -439,10 +439,10 @@ namespace Arz.Main
             try
             {
                 if (TxtFee2.Text == "" || TxtFee2.Text == "0") return;
-                decimal b;
-                string a = TxtFee2.Text;
-                b = decimal.Parse(a.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
-                Lbl1Fee.Text = b.ToString("N2");
+                decimal fee;
+                string txt = TxtFee2.Text;
+                fee = decimal.Parse(txt.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
+                Lbl1Fee.Text = fee.ToString("N2");
                 this.CalcPrice2();
             }
             catch
@@ -457,11 +457,11 @@ namespace Arz.Main
             try
             {
                 if (TxtTedad4.Text == "" || TxtTedad4.Text == "0") return;
-                decimal b;
-                string a = TxtTedad4.Text;
-                b = decimal.Parse(a.Replace(".", DecimalSeparator));
+                decimal tedad;
+                string txt = TxtTedad4.Text;
+                tedad = decimal.Parse(txt.Replace(".", DecimalSeparator));
 
-                Lbl12.Text = b.ToString("N2");
+                Lbl12.Text = tedad.ToString("N2");
             }
             catch
             {
