@@ -487,26 +487,26 @@ namespace Arz.Main
         {
             try
             {
-                decimal i, j;
-                string txt1 = TxtTedad1.Text;
-                string txt2 = TxtTedad2.Text;
-                string txt3 = TxtFee.Text;
-                i = decimal.Parse(txt1.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
-                j = decimal.Parse(txt3.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
+                decimal tedad, fee;
+                string txtTedad = TxtTedad1.Text;
+                string txtResult = TxtTedad2.Text;
+                string txtFee = TxtFee.Text;
+                tedad = decimal.Parse(txtTedad.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
+                fee = decimal.Parse(txtFee.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
 
                 if (comboBox1.Text == "*")
                 {
-                    txt2 = (i * j).ToString();
-                    Lbl2.Text = (i * j).ToString("N2");
+                    txtResult = (tedad * fee).ToString();
+                    Lbl2.Text = (tedad * fee).ToString("N2");
                 }
                 else if (comboBox1.Text == "/")
                 {
-                    txt2 = (i / j).ToString();
-                    Lbl2.Text = (i / j).ToString("N2");
+                    txtResult = (tedad / fee).ToString();
+                    Lbl2.Text = (tedad / fee).ToString("N2");
                 }
 
                 // Writing TxtTedad2 here fires its TextChanged, which reformats the value to N2.
-                TxtTedad2.Text = txt2.Replace(GroupSeparator, "").Replace("/", ".");
+                TxtTedad2.Text = txtResult.Replace(GroupSeparator, "").Replace("/", ".");
             }
             catch
             {
