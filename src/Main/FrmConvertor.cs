@@ -63,13 +63,13 @@ namespace Arz.Main
 
             try
             {
-                int ID1 = Convert.ToInt32(CmbArzID1.SelectedValue);
-                DataTable dt2 = new DataTable();
-                dt2 = tblArzTableAdapter.GetDataBy4(ID1);
+                int arzID = Convert.ToInt32(CmbArzID1.SelectedValue);
+                DataTable dt = new DataTable();
+                dt = tblArzTableAdapter.GetDataBy4(arzID);
                 // Only the first matching row is read. If none match, the throw is swallowed and
                 // the previous rates stay.
-                TxtFee1Kh.Text = dt2.Rows[0]["RateKhr"].ToString();
-                TxtFee1Fr.Text = dt2.Rows[0]["RateFr"].ToString();
+                TxtFee1Kh.Text = dt.Rows[0]["RateKhr"].ToString();
+                TxtFee1Fr.Text = dt.Rows[0]["RateFr"].ToString();
             }
             catch
             {
@@ -126,11 +126,11 @@ namespace Arz.Main
         {
             try
             {
-                int ID1 = Convert.ToInt32(CmbArzID2.SelectedValue);
-                DataTable dt2 = new DataTable();
-                dt2 = tblArzTableAdapter.GetDataBy4(ID1);
-                TxtFee2Kh.Text = dt2.Rows[0]["RateKhr"].ToString();
-                TxtFee2Fr.Text = dt2.Rows[0]["RateFr"].ToString();
+                int arzID = Convert.ToInt32(CmbArzID2.SelectedValue);
+                DataTable dt = new DataTable();
+                dt = tblArzTableAdapter.GetDataBy4(arzID);
+                TxtFee2Kh.Text = dt.Rows[0]["RateKhr"].ToString();
+                TxtFee2Fr.Text = dt.Rows[0]["RateFr"].ToString();
             }
             catch
             {
