@@ -176,12 +176,12 @@ namespace Arz.Main.Tasvieh
             TxtTozihat.Text = "";
             comboBox5.Focus();
         }
-        private bool SearchForDuplicateFishCode(string S)
+        private bool SearchForDuplicateFishCode(string fishCode)
         {
             // Each save writes two detail rows with the same FishCode, so one earlier transfer
             // gives a count of 2.
-            int M = ((int)tblDetailTableAdapter1.CountOfFishCode(S));
-            if (M > 0) return true;
+            int count = (int)tblDetailTableAdapter1.CountOfFishCode(fishCode);
+            if (count > 0) return true;
             return false;
         }
 
