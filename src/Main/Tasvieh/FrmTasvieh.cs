@@ -167,8 +167,8 @@ namespace Arz.Main.Tasvieh
                 Tozihat = TxtTozihat.Text;
             // The two rows mirror each other. The source row puts the amount in the second and
             // fourth amount slots, and the destination row uses the first and third.
-            tblDetailTableAdapter1.Insert(FactorID, CustID, HesabID, FKArzID, Fee, (decimal)0, MablaghArz, (decimal)0, MablaghRial, TahvilType, TahvilDate, Tozihat, (decimal)0, FishCode);
-            tblDetailTableAdapter1.Insert(FactorID, CustID2, HesabID2, FKArzID, Fee, MablaghArz, (decimal)0, MablaghRial, (decimal)0, TahvilType, TahvilDate, Tozihat, (decimal)0, FishCode);
+            tblDetailTableAdapter1.Insert(FactorID, CustID, HesabID, FKArzID, Fee, 0m, MablaghArz, 0m, MablaghRial, TahvilType, TahvilDate, Tozihat, 0m, FishCode);
+            tblDetailTableAdapter1.Insert(FactorID, CustID2, HesabID2, FKArzID, Fee, MablaghArz, 0m, MablaghRial, 0m, TahvilType, TahvilDate, Tozihat, 0m, FishCode);
             new MyMessageBox(".عملیات با موفقیت انجام شد", "پیام");
             // Resetting the amount to "0" makes an immediate second click fail the zero check. The
             // receipt number is kept.
