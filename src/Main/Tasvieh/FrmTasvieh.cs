@@ -121,8 +121,8 @@ namespace Arz.Main.Tasvieh
             facDate = TxtfacDate.Text;
             FacDesc = "ارسال از " + CmbName1.Text + " به " + CmbName2.Text;
             // Hours and minutes are not zero-padded, e.g. 9:05 gives "9:5".
-            string RateTime = DateTime.Now.Hour.ToString() + ":" + DateTime.Now.Minute.ToString();
-            bool IsGhati = false;
+            string rateTime = DateTime.Now.Hour.ToString() + ":" + DateTime.Now.Minute.ToString();
+            bool isGhati = false;
             FishCode = TxtFishCode.Text;
 
             // An empty receipt number is never rejected as a duplicate, so any number of transfers
@@ -142,13 +142,13 @@ namespace Arz.Main.Tasvieh
                     new MyMessageBox(".تاریخ نباید خالی باشد", "پیام");
                     return;
                 }
-                tblFactorTableAdapter1.Insert(FactorNo, facDate, FacDesc, RateTime, IsGhati, FacType, "", publicVar.ToMiladi(facDate), PublicVar.UserID);
+                tblFactorTableAdapter1.Insert(FactorNo, facDate, FacDesc, rateTime, isGhati, FacType, "", publicVar.ToMiladi(facDate), PublicVar.UserID);
                 FactorID = tblFactorTableAdapter1.InsertedFactorID;
                 PostID = FactorID;
                 TxtFactorNo.Text = FactorID.ToString();
                 // The voucher number is set to the voucher's own ID, which is only known after the
                 // insert above.
-                tblFactorTableAdapter1.UpdateByFacID(PostID.ToString(), facDate, FacDesc, RateTime, IsGhati, FacType, "", publicVar.ToMiladi(facDate), PostID);
+                tblFactorTableAdapter1.UpdateByFacID(PostID.ToString(), facDate, FacDesc, rateTime, isGhati, FacType, "", publicVar.ToMiladi(facDate), PostID);
             }
 
             HesabID = (Int32)CmbName1.SelectedValue;
