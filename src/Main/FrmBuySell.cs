@@ -3,8 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Arz.Classes;
-using Microsoft.Reporting.WinForms;
-using System.Data.SqlClient;
 
 namespace Arz.Main
 {
