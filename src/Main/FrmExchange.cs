@@ -1,10 +1,7 @@
 using System;
 using Arz.Classes;
 using System.Windows.Forms;
-using System.Data.SqlClient;
 using System.Globalization;
-using Arz;
-using MyMessageBox = Arz.Classes.MyMessageBox;
 
 
 namespace Arz.Main
