@@ -84,17 +84,17 @@ namespace Arz.Main
             }
             else
             {
-                string custname1 = "";
+                string dealSide = "";
                 // A FacType other than TBN or TSN leaves the side word empty and writes no detail
                 // lines later.
                 if (FacType == "TBN")
                 {
-                    custname1 = "Buy";
+                    dealSide = "Buy";
 
                 }
                 else if (FacType == "TSN")
                 {
-                    custname1 = "Sell";
+                    dealSide = "Sell";
                 }
 
                 FacDate = TxtfacDate.Text;
@@ -110,7 +110,7 @@ namespace Arz.Main
                     // When the description is empty, it is built from the deal side, currency,
                     // rate, amounts and account.
                     if (TxtFacdesc.Text.Trim() == "")
-                        FacDesc = custname1 + " " + this.CmbArzID10.Text + " - " + LblFee.Text + " @ " + this.Lbl2.Text + " - " + this.lbl1.Text + " - " + this.CmbName1.Text;
+                        FacDesc = dealSide + " " + this.CmbArzID10.Text + " - " + LblFee.Text + " @ " + this.Lbl2.Text + " - " + this.lbl1.Text + " - " + this.CmbName1.Text;
                     else
                         FacDesc = this.TxtFacdesc.Text;
                     // If the insert fails, TblFactorMiladiDate is run and the insert is tried once
