@@ -3,8 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Arz.Classes;
-using Microsoft.Reporting.WinForms;
-using System.Data.SqlClient;
 
 namespace Arz.Main
 {
@@ -86,17 +84,17 @@ namespace Arz.Main
             }
             else
             {
-                string custname1 = "";
+                string dealSide = "";
                 // A FacType other than TBN or TSN leaves the side word empty and writes no detail
                 // lines later.
                 if (FacType == "TBN")
                 {
-                    custname1 = "Buy";
+                    dealSide = "Buy";
 
                 }
                 else if (FacType == "TSN")
                 {
-                    custname1 = "Sell";
+                    dealSide = "Sell";
                 }
 
                 FacDate = TxtfacDate.Text;
@@ -112,7 +110,7 @@ namespace Arz.Main
                     // When the description is empty, it is built from the deal side, currency,
                     // rate, amounts and account.
                     if (TxtFacdesc.Text.Trim() == "")
-                        FacDesc = custname1 + " " + this.CmbArzID10.Text + " - " + LblFee.Text + " @ " + this.Lbl2.Text + " - " + this.lbl1.Text + " - " + this.CmbName1.Text;
+                        FacDesc = dealSide + " " + this.CmbArzID10.Text + " - " + LblFee.Text + " @ " + this.Lbl2.Text + " - " + this.lbl1.Text + " - " + this.CmbName1.Text;
                     else
                         FacDesc = this.TxtFacdesc.Text;
                     // If the insert fails, TblFactorMiladiDate is run and the insert is tried once
@@ -487,26 +485,26 @@ namespace Arz.Main
         {
             try
             {
-                decimal i, j;
-                string txt1 = TxtTedad1.Text;
-                string txt2 = TxtTedad2.Text;
-                string txt3 = TxtFee.Text;
-                i = decimal.Parse(txt1.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
-                j = decimal.Parse(txt3.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
+                decimal tedad, fee;
+                string txtTedad = TxtTedad1.Text;
+                string txtResult = TxtTedad2.Text;
+                string txtFee = TxtFee.Text;
+                tedad = decimal.Parse(txtTedad.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
+                fee = decimal.Parse(txtFee.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
 
                 if (comboBox1.Text == "*")
                 {
-                    txt2 = (i * j).ToString();
-                    Lbl2.Text = (i * j).ToString("N2");
+                    txtResult = (tedad * fee).ToString();
+                    Lbl2.Text = (tedad * fee).ToString("N2");
                 }
                 else if (comboBox1.Text == "/")
                 {
-                    txt2 = (i / j).ToString();
-                    Lbl2.Text = (i / j).ToString("N2");
+                    txtResult = (tedad / fee).ToString();
+                    Lbl2.Text = (tedad / fee).ToString("N2");
                 }
 
                 // Writing TxtTedad2 here fires its TextChanged, which reformats the value to N2.
-                TxtTedad2.Text = txt2.Replace(GroupSeparator, "").Replace("/", ".");
+                TxtTedad2.Text = txtResult.Replace(GroupSeparator, "").Replace("/", ".");
             }
             catch
             {

@@ -1,10 +1,7 @@
 using System;
 using Arz.Classes;
 using System.Windows.Forms;
-using System.Data.SqlClient;
 using System.Globalization;
-using Arz;
-using MyMessageBox = Arz.Classes.MyMessageBox;
 
 
 namespace Arz.Main
@@ -84,7 +81,7 @@ namespace Arz.Main
         private void BtnSave_Click(object sender, EventArgs e)
         {
             // Used as the rate on both commission rows.
-            int reminder = 1;
+            int karmozdFee = 1;
 
             // This is the mask text when no digit has been typed.
             if (TxtfacDate.Text == "----/--/--")
@@ -99,7 +96,7 @@ namespace Arz.Main
                 // Hour and minute are not zero-padded, e.g. 9:05 becomes "9:5".
                 string clock = DateTime.Now.Hour.ToString() + ":" + DateTime.Now.Minute.ToString();
 
-                bool boolenum = true;
+                bool isConfirm = true;
                 if (PostDetailsID == -1)
                 {
                     // Every amount, currency and account is read before the first header is written,
@@ -166,13 +163,13 @@ namespace Arz.Main
                     // insert is retried once. A second failure propagates.
                     try
                     {
-                        tblFactorTableAdapter1.Insert(FactorNo, facDate, FacDesc, clock, boolenum, FacType, "", publicVar.ToMiladi(facDate), PublicVar.UserID);
+                        tblFactorTableAdapter1.Insert(FactorNo, facDate, FacDesc, clock, isConfirm, FacType, "", publicVar.ToMiladi(facDate), PublicVar.UserID);
                     }
                     catch (Exception)
                     {
                         UpdateDBClass updateDBClass=new UpdateDBClass();
                         updateDBClass.TblFactorMiladiDate();
-                        tblFactorTableAdapter1.Insert(FactorNo, facDate, FacDesc, clock, boolenum, FacType, "", publicVar.ToMiladi(facDate), PublicVar.UserID);
+                        tblFactorTableAdapter1.Insert(FactorNo, facDate, FacDesc, clock, isConfirm, FacType, "", publicVar.ToMiladi(facDate), PublicVar.UserID);
 
                     }
                     // The new header's id is the one its insert received. The factor number is then
@@ -201,7 +198,7 @@ namespace Arz.Main
                     tblDetailTableAdapter1.Insert(FactorID, CustID1, HesabID1, FKArzID1, Fee1, MablaghArz1, 0, (MablaghArz1 * Fee1), 0, TahvilType, TahvilDate, Tozihat,0,FishCode);
                     tblDetailTableAdapter1.Insert(FactorID, CustID1, HesabID1, FKArzID2, Fee10, 0, MablaghArz2, 0, (MablaghArz2 * Fee10), TahvilType, TahvilDate, Tozihat,0,FishCode);
                     //کارمزد
-                    tblDetailTableAdapter1.Insert(FactorID, CustID1, HesabID1, (int)comboBox2.SelectedValue, reminder, 0, Karmozd1, 0, Karmozd1, TahvilType, TahvilDate, "کارمزد",0,FishCode);
+                    tblDetailTableAdapter1.Insert(FactorID, CustID1, HesabID1, (int)comboBox2.SelectedValue, karmozdFee, 0, Karmozd1, 0, Karmozd1, TahvilType, TahvilDate, "کارمزد",0,FishCode);
 
 
 
@@ -209,13 +206,13 @@ namespace Arz.Main
                     if (TxtFacdesc.Text.Trim() == "") FacDesc = "فروش به " + CmbName2.Text + " @ " + this.TxtFee2.Text; else FacDesc = TxtFacdesc.Text;
                     try
                     {
-                        tblFactorTableAdapter1.Insert(FactorNo, facDate, FacDesc, clock, boolenum, FacType, "", publicVar.ToMiladi(facDate), PublicVar.UserID);
+                        tblFactorTableAdapter1.Insert(FactorNo, facDate, FacDesc, clock, isConfirm, FacType, "", publicVar.ToMiladi(facDate), PublicVar.UserID);
                     }
                     catch (Exception)
                     {
                         UpdateDBClass updateDBClass = new UpdateDBClass();
                         updateDBClass.TblFactorMiladiDate();
-                        tblFactorTableAdapter1.Insert(FactorNo, facDate, FacDesc, clock, boolenum, FacType, "", publicVar.ToMiladi(facDate), PublicVar.UserID);
+                        tblFactorTableAdapter1.Insert(FactorNo, facDate, FacDesc, clock, isConfirm, FacType, "", publicVar.ToMiladi(facDate), PublicVar.UserID);
 
                     }
                     FactorID = tblFactorTableAdapter1.InsertedFactorID;
@@ -242,7 +239,7 @@ namespace Arz.Main
                     tblDetailTableAdapter1.Insert(FactorID, CustID2, HesabID2, FKArzID1, Fee2, 0, MablaghArz3, 0, (MablaghArz3 * Fee2), TahvilType, TahvilDate, Tozihat,0,FishCode);
                     tblDetailTableAdapter1.Insert(FactorID, CustID2, HesabID2, FKArzID3, Fee20, MablaghArz4, 0, (MablaghArz4 * Fee20), 0, TahvilType, TahvilDate, Tozihat,0,FishCode);
                     //کارمزد
-                    tblDetailTableAdapter1.Insert(FactorID, CustID2, HesabID2, (int)comboBox5.SelectedValue, reminder, Karmozd2, 0, Karmozd2, 0, TahvilType, TahvilDate, "کارمزد",0,FishCode);
+                    tblDetailTableAdapter1.Insert(FactorID, CustID2, HesabID2, (int)comboBox5.SelectedValue, karmozdFee, Karmozd2, 0, Karmozd2, 0, TahvilType, TahvilDate, "کارمزد",0,FishCode);
 
                 }
                 else
@@ -282,28 +279,28 @@ namespace Arz.Main
         {
             try
             {
-                decimal c, d;
-                string a = TxtTedad1.Text;
-                string b = TxtTedad2.Text;
-                string f = TxtFee1.Text;
+                decimal tedad, fee;
+                string txtTedad = TxtTedad1.Text;
+                string txtResult = TxtTedad2.Text;
+                string txtFee = TxtFee1.Text;
                 // Group separators are removed and "." is mapped to the culture's decimal
                 // separator before parsing.
-                c = decimal.Parse(a.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
-                d = decimal.Parse(f.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
+                tedad = decimal.Parse(txtTedad.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
+                fee = decimal.Parse(txtFee.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
                 if (comboBox1.Text == "*")
                 {
-                    b = (c * d).ToString();
-                    Lbl02.Text = (c * d).ToString("N2");
+                    txtResult = (tedad * fee).ToString();
+                    Lbl02.Text = (tedad * fee).ToString("N2");
                 }
                 else if (comboBox1.Text == "/")
                 {
-                    b = (c / d).ToString();
-                    Lbl02.Text = (c / d).ToString("N2");
+                    txtResult = (tedad / fee).ToString();
+                    Lbl02.Text = (tedad / fee).ToString("N2");
                 }
 
-                // If the operator is neither "*" nor "/", b still holds the box's own text and is
+                // If the operator is neither "*" nor "/", txtResult still holds the box's own text and is
                 // written back unchanged.
-                TxtTedad2.Text = b.Replace(GroupSeparator, "").Replace("/", ".");
+                TxtTedad2.Text = txtResult.Replace(GroupSeparator, "").Replace("/", ".");
             }
             catch
             {
@@ -326,24 +323,24 @@ namespace Arz.Main
         {
             try
             {
-                decimal c, d;
-                string a = TxtTedad3.Text;
-                string b = TxtTedad4.Text;
-                string f = TxtFee2.Text;
-                c = decimal.Parse(a.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
-                d = decimal.Parse(f.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
+                decimal tedad, fee;
+                string txtTedad = TxtTedad3.Text;
+                string txtResult = TxtTedad4.Text;
+                string txtFee = TxtFee2.Text;
+                tedad = decimal.Parse(txtTedad.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
+                fee = decimal.Parse(txtFee.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
                 if (comboBox7.Text == "*")
                 {
-                    b = (c * d).ToString();
-                    Lbl12.Text = (c * d).ToString("N2");
+                    txtResult = (tedad * fee).ToString();
+                    Lbl12.Text = (tedad * fee).ToString("N2");
                 }
                 else if (comboBox7.Text == "/")
                 {
-                    b = (c / d).ToString();
-                    Lbl12.Text = (c / d).ToString("N2");
+                    txtResult = (tedad / fee).ToString();
+                    Lbl12.Text = (tedad / fee).ToString("N2");
                 }
 
-                TxtTedad4.Text = b.Replace(GroupSeparator, "").Replace("/", ".");
+                TxtTedad4.Text = txtResult.Replace(GroupSeparator, "").Replace("/", ".");
             }
             catch
             {
@@ -360,14 +357,14 @@ namespace Arz.Main
             {
                 // Empty or "0" skips the preview and the recalculation.
                 if (TxtTedad1.Text == "" || TxtTedad1.Text == "0") return;
-                decimal b;
-                string a = TxtTedad1.Text;
+                decimal tedad;
+                string txt = TxtTedad1.Text;
 
                 // Unlike the rate boxes, group separators are not stripped here, so a grouped
                 // amount may fail to parse and leave the preview as it was.
-                b = decimal.Parse(a.Replace(".", DecimalSeparator));
+                tedad = decimal.Parse(txt.Replace(".", DecimalSeparator));
 
-                Lbl01.Text = b.ToString("N2");
+                Lbl01.Text = tedad.ToString("N2");
                 this.CalcPrice1();
             }
             catch
@@ -382,10 +379,10 @@ namespace Arz.Main
             try
             {
                 if (TxtFee1.Text == "" || TxtFee1.Text == "0") return;
-                decimal b;
-                string a = TxtFee1.Text;
-                b = decimal.Parse(a.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
-                Lbl0Fee.Text = b.ToString("N2");
+                decimal fee;
+                string txt = TxtFee1.Text;
+                fee = decimal.Parse(txt.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
+                Lbl0Fee.Text = fee.ToString("N2");
                 this.CalcPrice1();
             }
             catch
@@ -400,13 +397,13 @@ namespace Arz.Main
             try
             {
                 if (TxtTedad2.Text == "" || TxtTedad2.Text == "0") return;
-                decimal b;
-                string a = TxtTedad2.Text;
+                decimal tedad;
+                string txt = TxtTedad2.Text;
                 // Only the preview is updated. The rate is not recalculated from a typed second
                 // amount.
-                b = decimal.Parse(a.Replace(".", DecimalSeparator));
+                tedad = decimal.Parse(txt.Replace(".", DecimalSeparator));
 
-                Lbl02.Text = b.ToString("N2");
+                Lbl02.Text = tedad.ToString("N2");
             }
             catch
             {
@@ -420,11 +417,11 @@ namespace Arz.Main
             try
             {
                 if (TxtTedad3.Text == "" || TxtTedad3.Text == "0") return;
-                decimal b;
-                string a = TxtTedad3.Text;
-                b = decimal.Parse(a.Replace(".", DecimalSeparator));
+                decimal tedad;
+                string txt = TxtTedad3.Text;
+                tedad = decimal.Parse(txt.Replace(".", DecimalSeparator));
 
-                Lbl11.Text = b.ToString("N2");
+                Lbl11.Text = tedad.ToString("N2");
                 this.CalcPrice2();
             }
             catch
@@ -439,10 +436,10 @@ namespace Arz.Main
             try
             {
                 if (TxtFee2.Text == "" || TxtFee2.Text == "0") return;
-                decimal b;
-                string a = TxtFee2.Text;
-                b = decimal.Parse(a.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
-                Lbl1Fee.Text = b.ToString("N2");
+                decimal fee;
+                string txt = TxtFee2.Text;
+                fee = decimal.Parse(txt.Replace(GroupSeparator, "").Replace(".", DecimalSeparator));
+                Lbl1Fee.Text = fee.ToString("N2");
                 this.CalcPrice2();
             }
             catch
@@ -457,11 +454,11 @@ namespace Arz.Main
             try
             {
                 if (TxtTedad4.Text == "" || TxtTedad4.Text == "0") return;
-                decimal b;
-                string a = TxtTedad4.Text;
-                b = decimal.Parse(a.Replace(".", DecimalSeparator));
+                decimal tedad;
+                string txt = TxtTedad4.Text;
+                tedad = decimal.Parse(txt.Replace(".", DecimalSeparator));
 
-                Lbl12.Text = b.ToString("N2");
+                Lbl12.Text = tedad.ToString("N2");
             }
             catch
             {

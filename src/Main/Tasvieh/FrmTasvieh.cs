@@ -121,8 +121,8 @@ namespace Arz.Main.Tasvieh
             facDate = TxtfacDate.Text;
             FacDesc = "ارسال از " + CmbName1.Text + " به " + CmbName2.Text;
             // Hours and minutes are not zero-padded, e.g. 9:05 gives "9:5".
-            string RateTime = DateTime.Now.Hour.ToString() + ":" + DateTime.Now.Minute.ToString();
-            bool IsGhati = false;
+            string rateTime = DateTime.Now.Hour.ToString() + ":" + DateTime.Now.Minute.ToString();
+            bool isGhati = false;
             FishCode = TxtFishCode.Text;
 
             // An empty receipt number is never rejected as a duplicate, so any number of transfers
@@ -142,13 +142,13 @@ namespace Arz.Main.Tasvieh
                     new MyMessageBox(".تاریخ نباید خالی باشد", "پیام");
                     return;
                 }
-                tblFactorTableAdapter1.Insert(FactorNo, facDate, FacDesc, RateTime, IsGhati, FacType, "", publicVar.ToMiladi(facDate), PublicVar.UserID);
+                tblFactorTableAdapter1.Insert(FactorNo, facDate, FacDesc, rateTime, isGhati, FacType, "", publicVar.ToMiladi(facDate), PublicVar.UserID);
                 FactorID = tblFactorTableAdapter1.InsertedFactorID;
                 PostID = FactorID;
                 TxtFactorNo.Text = FactorID.ToString();
                 // The voucher number is set to the voucher's own ID, which is only known after the
                 // insert above.
-                tblFactorTableAdapter1.UpdateByFacID(PostID.ToString(), facDate, FacDesc, RateTime, IsGhati, FacType, "", publicVar.ToMiladi(facDate), PostID);
+                tblFactorTableAdapter1.UpdateByFacID(PostID.ToString(), facDate, FacDesc, rateTime, isGhati, FacType, "", publicVar.ToMiladi(facDate), PostID);
             }
 
             HesabID = (Int32)CmbName1.SelectedValue;
@@ -167,8 +167,8 @@ namespace Arz.Main.Tasvieh
                 Tozihat = TxtTozihat.Text;
             // The two rows mirror each other. The source row puts the amount in the second and
             // fourth amount slots, and the destination row uses the first and third.
-            tblDetailTableAdapter1.Insert(FactorID, CustID, HesabID, FKArzID, Fee, (decimal)0, MablaghArz, (decimal)0, MablaghRial, TahvilType, TahvilDate, Tozihat, (decimal)0, FishCode);
-            tblDetailTableAdapter1.Insert(FactorID, CustID2, HesabID2, FKArzID, Fee, MablaghArz, (decimal)0, MablaghRial, (decimal)0, TahvilType, TahvilDate, Tozihat, (decimal)0, FishCode);
+            tblDetailTableAdapter1.Insert(FactorID, CustID, HesabID, FKArzID, Fee, 0m, MablaghArz, 0m, MablaghRial, TahvilType, TahvilDate, Tozihat, 0m, FishCode);
+            tblDetailTableAdapter1.Insert(FactorID, CustID2, HesabID2, FKArzID, Fee, MablaghArz, 0m, MablaghRial, 0m, TahvilType, TahvilDate, Tozihat, 0m, FishCode);
             new MyMessageBox(".عملیات با موفقیت انجام شد", "پیام");
             // Resetting the amount to "0" makes an immediate second click fail the zero check. The
             // receipt number is kept.
@@ -176,12 +176,12 @@ namespace Arz.Main.Tasvieh
             TxtTozihat.Text = "";
             comboBox5.Focus();
         }
-        private bool SearchForDuplicateFishCode(string S)
+        private bool SearchForDuplicateFishCode(string fishCode)
         {
             // Each save writes two detail rows with the same FishCode, so one earlier transfer
             // gives a count of 2.
-            int M = ((int)tblDetailTableAdapter1.CountOfFishCode(S));
-            if (M > 0) return true;
+            int count = (int)tblDetailTableAdapter1.CountOfFishCode(fishCode);
+            if (count > 0) return true;
             return false;
         }
 
