@@ -24,8 +24,7 @@ namespace Arz.Main
         {
             if (e.KeyCode == Keys.Return)
             {
-                DataGridViewCellMouseEventArgs args = null;
-                this.dataGridView1_CellMouseClick(null, args);
+                this.dataGridView1_CellMouseClick(null, null);
             }
             else if (e.KeyCode == Keys.Escape)
             {
@@ -55,13 +54,13 @@ namespace Arz.Main
         private void TxtNameFltr_TextChanged(object sender, EventArgs e)
         {
             string filter = "";
-            int num = 0;
+            int oldLen = 0;
             if (this.TxtNameFltr.Text != "")
             {
-                if (num != filter.Length)
+                if (oldLen != filter.Length)
                 {
                     filter = filter + " and ";
-                    num = filter.Length;
+                    oldLen = filter.Length;
                 }
                 // Single quotes are doubled so the typed text stays inside the quoted literal of
                 // the filter expression. Empty text leaves the filter empty, which shows every
