@@ -33,17 +33,17 @@ namespace Arz.Main
         {
             for (int i = 0; i < this.flp_f.Controls.Count; i++)
             {
-                bool x;
+                bool even;
                 // Even-indexed boxes take the column's full width and odd ones one pixel less. A
                 // 100-pixel column gives 100 at index 0 and 99 at index 1.
                 if (i % 2 == 0)
-                    x = true;
+                    even = true;
                 else
-                    x = false;
+                    even = false;
                 // A box under a hidden column keeps its current width.
                 if (this.dataGridView1.Columns[i].Visible)
                 {
-                    this.flp_f.Controls[i].Width = this.dataGridView1.Columns[i].Width - (x ? 0 : 1);
+                    this.flp_f.Controls[i].Width = this.dataGridView1.Columns[i].Width - (even ? 0 : 1);
                 }
             }
         }
@@ -85,78 +85,78 @@ namespace Arz.Main
 
         /// <summary>
         /// Rebuilds the grid's row filter from every non-empty filter box and is wired to all of
-        /// their TextChanged events. x holds F's length after the last join, so " and " goes only
-        /// before the second and later terms. Example: FKFactorID "5" and ArzName "usd" give "
-        /// FKFactorID =5 and  ArzName like '%usd%'".
+        /// their TextChanged events. oldLen holds filter's length after the last join, so " and "
+        /// goes only before the second and later terms. Example: FKFactorID "5" and ArzName "usd"
+        /// give " FKFactorID =5 and  ArzName like '%usd%'".
         /// </summary>
         private void actfilter(object sender, EventArgs e)
         {
-            String F = "";
-            int x = 0;
+            String filter = "";
+            int oldLen = 0;
             if (this.TxtFKFactorID.Text != "")
             {
-                if (x != F.Length) { F += " and "; x = F.Length; }
-                F += " FKFactorID =" + this.TxtFKFactorID.Text;
+                if (oldLen != filter.Length) { filter += " and "; oldLen = filter.Length; }
+                filter += " FKFactorID =" + this.TxtFKFactorID.Text;
             }
             if (this.TxtFacDate.Text != "")
             {
-                if (x != F.Length) { F += " and "; x = F.Length; }
+                if (oldLen != filter.Length) { filter += " and "; oldLen = filter.Length; }
                 // Single quotes are doubled so the typed text stays inside the string literal.
-                F += " FacDate like '%" + this.TxtFacDate.Text.Replace("'", "''") + "%'";
+                filter += " FacDate like '%" + this.TxtFacDate.Text.Replace("'", "''") + "%'";
             }
             if (this.TxtHesabName.Text != "")
             {
-                if (x != F.Length) { F += " and "; x = F.Length; }
-                F += " HesabName like '%" + this.TxtHesabName.Text.Replace("'", "''") + "%'";
+                if (oldLen != filter.Length) { filter += " and "; oldLen = filter.Length; }
+                filter += " HesabName like '%" + this.TxtHesabName.Text.Replace("'", "''") + "%'";
             }
             if (this.TxtArzName.Text != "")
             {
-                if (x != F.Length) { F += " and "; x = F.Length; }
-                F += " ArzName like '%" + this.TxtArzName.Text.Replace("'", "''") + "%'";
+                if (oldLen != filter.Length) { filter += " and "; oldLen = filter.Length; }
+                filter += " ArzName like '%" + this.TxtArzName.Text.Replace("'", "''") + "%'";
             }
             if (this.TxtFee.Text != "")
             {
-                if (x != F.Length) { F += " and "; x = F.Length; }
+                if (oldLen != filter.Length) { filter += " and "; oldLen = filter.Length; }
                 // Numeric boxes are inserted as typed. Partial input such as "12." makes the
                 // expression invalid.
-                F += " Fee =" + this.TxtFee.Text;
+                filter += " Fee =" + this.TxtFee.Text;
             }
             if (this.TxtBedArz.Text != "")
             {
-                if (x != F.Length) { F += " and "; x = F.Length; }
-                F += " BedArz =" + this.TxtBedArz.Text;
+                if (oldLen != filter.Length) { filter += " and "; oldLen = filter.Length; }
+                filter += " BedArz =" + this.TxtBedArz.Text;
             }
             if (this.TxtBesArz.Text != "")
             {
-                if (x != F.Length) { F += " and "; x = F.Length; }
-                F += " BesArz=" + this.TxtBesArz.Text;
+                if (oldLen != filter.Length) { filter += " and "; oldLen = filter.Length; }
+                filter += " BesArz=" + this.TxtBesArz.Text;
             }
             if (this.TxtTozihat.Text != "")
             {
-                if (x != F.Length) { F += " and "; x = F.Length; }
-                F += " Tozihat like '%" + this.TxtTozihat.Text.Replace("'", "''") + "%'";
+                if (oldLen != filter.Length) { filter += " and "; oldLen = filter.Length; }
+                filter += " Tozihat like '%" + this.TxtTozihat.Text.Replace("'", "''") + "%'";
             }
             if (this.TxtFishCode.Text != "")
             {
-                if (x != F.Length) { F += " and "; x = F.Length; }
-                F += " FishCode like '%" + this.TxtFishCode.Text.Replace("'", "''") + "%'";
+                if (oldLen != filter.Length) { filter += " and "; oldLen = filter.Length; }
+                filter += " FishCode like '%" + this.TxtFishCode.Text.Replace("'", "''") + "%'";
             }
             if (this.TxtFacDesc.Text != "")
             {
-                if (x != F.Length) { F += " and "; x = F.Length; }
-                F += " FacDesc like '%" + this.TxtFacDesc.Text.Replace("'", "''") + "%'";
+                if (oldLen != filter.Length) { filter += " and "; oldLen = filter.Length; }
+                filter += " FacDesc like '%" + this.TxtFacDesc.Text.Replace("'", "''") + "%'";
             }
             if (this.TxtSanaCode.Text != "")
             {
-                if (x != F.Length) { F += " and "; x = F.Length; }
-                F += " SanaCode like '%" + this.TxtSanaCode.Text.Replace("'", "''") + "%'";
+                if (oldLen != filter.Length) { filter += " and "; oldLen = filter.Length; }
+                filter += " SanaCode like '%" + this.TxtSanaCode.Text.Replace("'", "''") + "%'";
             }
 
             // An invalid expression throws here and is swallowed, so the grid keeps the previous
-            // filter. An empty F removes filtering.
+            // filter. An empty filter removes filtering.
             try
             {
-                this.detailFactorHesabBindingSource.Filter = F;
+                this.detailFactorHesabBindingSource.Filter = filter;
             }
             catch { }
         }
