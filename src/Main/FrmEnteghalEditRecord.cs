@@ -92,9 +92,9 @@ namespace Arz.Main
                 // The source account's row is written first with the amount in the second amount
                 // pair of arguments. The destination's row below gets it in the first pair. Both
                 // rows share FactorID, so a transfer is only consistent when both calls succeed.
-                tblDetailTableAdapter1.UpdateByID(FactorID, CustID, HesabID, FKArzID,(decimal)Fee, 0, MablaghArz, 0, MablaghRial,
+                tblDetailTableAdapter1.UpdateByID(FactorID, CustID, HesabID, FKArzID, Fee, 0, MablaghArz, 0, MablaghRial,
                      TahvilType, TahvilDate, Tozihat, 0, FishCode, DetailsID1);
-                tblDetailTableAdapter1.UpdateByID(FactorID, CustID2, HesabID2, FKArzID, (decimal)Fee, MablaghArz, 0, MablaghRial, 0,
+                tblDetailTableAdapter1.UpdateByID(FactorID, CustID2, HesabID2, FKArzID, Fee, MablaghArz, 0, MablaghRial, 0,
                     TahvilType, TahvilDate, Tozihat, 0, FishCode, DetailsID2);
                                                       
                 this.Close();
@@ -177,10 +177,10 @@ namespace Arz.Main
         }
         #endregion
 
-        private bool SearchForDuplicateFishCode(string S)
+        private bool SearchForDuplicateFishCode(string fishCode)
         {
 
-            int c = (int) tblDetailTableAdapter1.CountOfFishCode(S);
+            int c = (int) tblDetailTableAdapter1.CountOfFishCode(fishCode);
             if (c > 0)
                 return true;
             else
