@@ -57,7 +57,7 @@ namespace Arz.Main
                 // The exception is swallowed while SelectedValue is not an int. In that case the
                 // balance grid keeps its previous rows.
                 HesabID = (int)CmbName1.SelectedValue;
-                accountBalanceTableAdapter.Fill(this.arzDataDataSet.AccountBalance, new int?(HesabID));
+                accountBalanceTableAdapter.Fill(this.arzDataDataSet.AccountBalance, HesabID);
             }
             catch { }
         }
@@ -171,8 +171,7 @@ namespace Arz.Main
         private void CmbArzID_SelectedIndexChanged(object sender, EventArgs e)
         {
             int arzid = (int)CmbArzID.SelectedValue;
-            DataTable dt = new DataTable();          
-            dt = tblArzTableAdapter.GetDataBy4(arzid);
+            DataTable dt = tblArzTableAdapter.GetDataBy4(arzid);
             // This throws if the currency has no row. The rate appears in TxtFee as its stored
             // text.
             TxtFee.Text = dt.Rows[0]["RateKhr"].ToString();
