@@ -33,11 +33,9 @@ namespace Arz.Main
 
         private void FrmMoameleMostPrint_Load(object sender, EventArgs e)
         {
-            ArzDataDataSet.TblCustomerDataTable DT = new ArzDataDataSet.TblCustomerDataTable();
-             
             // If no customer row matches CustID, Rows[0] throws IndexOutOfRangeException and no
             // report is shown.
-            DT = tblCustomerTableAdapter1.GetDataBy4(CustID);
+            ArzDataDataSet.TblCustomerDataTable DT = tblCustomerTableAdapter1.GetDataBy4(CustID);
             CustNationCode = DT.Rows[0]["NationCode"].ToString();
             CustEghtesadi = DT.Rows[0]["Tel1"].ToString();
 

@@ -26,9 +26,7 @@ namespace Arz.Main
 
         private void FrmMoameleMostPrintFish_Load(object sender, EventArgs e)
         {
-            ArzDataDataSet.TblCustomerDataTable DT = new ArzDataDataSet.TblCustomerDataTable();
-             
-            DT = tblCustomerTableAdapter1.GetDataBy4(CustID);
+            ArzDataDataSet.TblCustomerDataTable DT = tblCustomerTableAdapter1.GetDataBy4(CustID);
             
              // DataSet1 and DataSet2 must match the dataset names in the embedded
              // FrmMoameleMostFish.rdlc. If one is missing, rendering fails.
