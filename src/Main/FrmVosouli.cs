@@ -115,7 +115,7 @@ namespace Arz.Main
             FacDate = TxtfacDate.Text;
             // No zero padding, so 9:05 is stored as "9:5".
             string Time = DateTime.Now.Hour.ToString() + ':' + DateTime.Now.Minute.ToString();
-            bool OperationType = true;
+            bool IsGhati = true;
             string MiladiDate = publicVar.ToMiladi(FacDate);
             if (CmbArzID.Text == "")
             {
@@ -126,7 +126,7 @@ namespace Arz.Main
             // that cheque's voucher, PostfkFactorID, whose old lines are replaced below.
             if (cState != "پاس شده")
             {
-                tblFactorTableAdapter1.Insert(this.FactorID.ToString(), FacDate, FacDesc, Time, OperationType, FacType, "", MiladiDate, PublicVar.UserID);
+                tblFactorTableAdapter1.Insert(this.FactorID.ToString(), FacDate, FacDesc, Time, IsGhati, FacType, "", MiladiDate, PublicVar.UserID);
                 FactorID = tblFactorTableAdapter1.InsertedFactorID;
             }
             else
@@ -153,12 +153,12 @@ namespace Arz.Main
                     MablaghArz = Decimal.Parse(TxtTedad.Text.Replace(",", "").Replace(" ", ""), System.Globalization.CultureInfo.GetCultureInfo("EN-us").NumberFormat);
                 }
                 //-------------------------------fac
-                int RowIndex = 1;
+                int Fee = 1;
                 decimal BedBis1 = MablaghArz;
 
                 string CheckNumber = this.TxtCheckNo.Text;
 
-                string DocNumber = "";
+                string TahvilType = "";
                 string Date = DateTime.Now.ToString();
                 string Description = FacDesc;
 
@@ -178,20 +178,20 @@ namespace Arz.Main
                     if (RdoDaryaft.Checked == true)
                     {
                         tblDetailTableAdapter1.Insert(FactorID, HesabID, HesabID, FKArzID,
-                                                                      RowIndex, MablaghArz, 0, BedBis1,
-                                                                      0, DocNumber, Date, Description, 0, CheckNumber);
+                                                                      Fee, MablaghArz, 0, BedBis1,
+                                                                      0, TahvilType, Date, Description, 0, CheckNumber);
                         tblDetailTableAdapter1.Insert(FactorID, HesabID2, HesabID2, FKArzID,
-                                                                      RowIndex, 0, MablaghArz, 0,
-                                                                      BedBis1, DocNumber, Date, Description, 0, CheckNumber);
+                                                                      Fee, 0, MablaghArz, 0,
+                                                                      BedBis1, TahvilType, Date, Description, 0, CheckNumber);
                     }
                     else if (RdoPardakht.Checked == true)
                     {
                         tblDetailTableAdapter1.Insert(FactorID, HesabID, HesabID, FKArzID,
-                                                                      RowIndex, 0, MablaghArz, 0,
-                                                                      BedBis1, DocNumber, Date, Description, 0, CheckNumber);
+                                                                      Fee, 0, MablaghArz, 0,
+                                                                      BedBis1, TahvilType, Date, Description, 0, CheckNumber);
                         tblDetailTableAdapter1.Insert(FactorID, HesabID2, HesabID2, FKArzID,
-                                                                      RowIndex, MablaghArz, 0, BedBis1,
-                                                                      0, DocNumber, Date, Description, 0, CheckNumber);
+                                                                      Fee, MablaghArz, 0, BedBis1,
+                                                                      0, TahvilType, Date, Description, 0, CheckNumber);
                     }
 
                 }
