@@ -1,5 +1,4 @@
 using Arz.Classes;
-using Arz.Main;
 using Microsoft.Reporting.WinForms;
 using System;
 using System.ComponentModel;
