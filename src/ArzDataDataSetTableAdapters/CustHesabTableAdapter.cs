@@ -23,11 +23,11 @@ namespace Arz.ArzDataDataSetTableAdapters
             return FillTable(dataTable, Select + "WHERE TblCustomer.CustType LIKE ?" + Order, CustType);
         }
 
-        /// <summary>Accounts with IsActive = p1 whose customer is not a recipient ("تحویل گیرنده").</summary>
-        public int FillByNotTahvilGirande(ArzDataDataSet.CustHesabDataTable dataTable, bool? p1)
+        /// <summary>Accounts with the given IsActive whose customer is not a recipient ("تحویل گیرنده").</summary>
+        public int FillByNotTahvilGirande(ArzDataDataSet.CustHesabDataTable dataTable, bool? IsActive)
         {
             return FillTable(dataTable,
-                Select + "WHERE (TblCustomer.CustType IS NULL OR TblCustomer.CustType <> 'تحویل گیرنده') AND TblHesab.IsActive = ?" + Order, p1);
+                Select + "WHERE (TblCustomer.CustType IS NULL OR TblCustomer.CustType <> 'تحویل گیرنده') AND TblHesab.IsActive = ?" + Order, IsActive);
         }
     }
 }

@@ -3,9 +3,9 @@ namespace Arz.ArzDataDataSetTableAdapters
     /// <summary>Reads a stored folder path from TblBackupPath (row 1 backups, row 2 pictures).</summary>
     public class TblBackupPathTableAdapter : TableAdapterBase
     {
-        public string ScalarQuery(int p1)
+        public string ScalarQuery(int ID)
         {
-            return ScalarValue("SELECT BackupPath FROM TblBackupPath WHERE ID = ?", p1) as string;
+            return ScalarValue("SELECT BackupPath FROM TblBackupPath WHERE ID = ?", ID) as string;
         }
 
         public int UpdateQuery(string BackupPath, int ID)

@@ -3,29 +3,29 @@ namespace Arz.ArzDataDataSetTableAdapters
     /// <summary>Reads and writes the voucher lines (TblDetail).</summary>
     public class TblDetailTableAdapter : TableAdapterBase
     {
-        /// <summary>The 13th value (always 0 at the call sites) goes to Soud.</summary>
+        /// <summary>Soud is always 0 at the call sites.</summary>
         public int Insert(int? FKFactorID, int? FKCustomerID, int? FkHesabID, int? FKArzID, decimal? Fee, decimal? BedArz, decimal? BesArz,
-            decimal? BedRial, decimal? BesRial, string TahvilType, string TahvilDate, string Tozihat, decimal? p13, string FishCode)
+            decimal? BedRial, decimal? BesRial, string TahvilType, string TahvilDate, string Tozihat, decimal? Soud, string FishCode)
         {
             return Execute(
                 "INSERT INTO TblDetail (FKFactorID, FKCustomerID, FkHesabID, FKArzID, Fee, BedArz, BesArz, BedRial, BesRial, TahvilType, TahvilDate, " +
                 "Tozihat, Soud, FishCode) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)",
-                FKFactorID, FKCustomerID, FkHesabID, FKArzID, Fee, BedArz, BesArz, BedRial, BesRial, TahvilType, TahvilDate, Tozihat, p13, FishCode);
+                FKFactorID, FKCustomerID, FkHesabID, FKArzID, Fee, BedArz, BesArz, BedRial, BesRial, TahvilType, TahvilDate, Tozihat, Soud, FishCode);
         }
 
         public int Update(int? FKFactorID, int? FKCustomerID, int? FkHesabID, int? FKArzID, decimal? Fee, decimal? BedArz, decimal? BesArz,
-            decimal? BedRial, decimal? BesRial, string TahvilType, string TahvilDate, string Tozihat, decimal? p13, string FishCode, int Original_DetailID)
+            decimal? BedRial, decimal? BesRial, string TahvilType, string TahvilDate, string Tozihat, decimal? Soud, string FishCode, int Original_DetailID)
         {
             return Execute(
                 "UPDATE TblDetail SET FKFactorID = ?, FKCustomerID = ?, FkHesabID = ?, FKArzID = ?, Fee = ?, BedArz = ?, BesArz = ?, BedRial = ?, " +
                 "BesRial = ?, TahvilType = ?, TahvilDate = ?, Tozihat = ?, Soud = ?, FishCode = ? WHERE DetailID = ?",
-                FKFactorID, FKCustomerID, FkHesabID, FKArzID, Fee, BedArz, BesArz, BedRial, BesRial, TahvilType, TahvilDate, Tozihat, p13, FishCode, Original_DetailID);
+                FKFactorID, FKCustomerID, FkHesabID, FKArzID, Fee, BedArz, BesArz, BedRial, BesRial, TahvilType, TahvilDate, Tozihat, Soud, FishCode, Original_DetailID);
         }
 
         public int UpdateByID(int? FKFactorID, int? FKCustomerID, int? FkHesabID, int? FKArzID, decimal? Fee, decimal? BedArz, decimal? BesArz,
-            decimal? BedRial, decimal? BesRial, string TahvilType, string TahvilDate, string Tozihat, decimal? p13, string FishCode, int DetailID)
+            decimal? BedRial, decimal? BesRial, string TahvilType, string TahvilDate, string Tozihat, decimal? Soud, string FishCode, int DetailID)
         {
-            return Update(FKFactorID, FKCustomerID, FkHesabID, FKArzID, Fee, BedArz, BesArz, BedRial, BesRial, TahvilType, TahvilDate, Tozihat, p13, FishCode, DetailID);
+            return Update(FKFactorID, FKCustomerID, FkHesabID, FKArzID, Fee, BedArz, BesArz, BedRial, BesRial, TahvilType, TahvilDate, Tozihat, Soud, FishCode, DetailID);
         }
 
         public int DeleteByFactorID(int? FactorID)

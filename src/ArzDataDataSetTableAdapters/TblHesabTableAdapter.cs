@@ -13,12 +13,12 @@ namespace Arz.ArzDataDataSetTableAdapters
                 "SELECT " + Columns + "FROM TblHesab WHERE TblHesab.IsActive = ? ORDER BY TblHesab.SortValue, TblHesab.HesabName", IsActive);
         }
 
-        /// <summary>Accounts with IsActive = p1 whose customer is a recipient ("تحویل گیرنده").</summary>
-        public int FillByPayPerson(ArzDataDataSet.TblHesabDataTable dataTable, bool? p1)
+        /// <summary>Accounts with the given IsActive whose customer is a recipient ("تحویل گیرنده").</summary>
+        public int FillByPayPerson(ArzDataDataSet.TblHesabDataTable dataTable, bool? IsActive)
         {
             return FillTable(dataTable,
                 "SELECT " + Columns + "FROM TblHesab INNER JOIN TblCustomer ON TblHesab.FKCustomerID = TblCustomer.CustomerID " +
-                "WHERE TblCustomer.CustType = 'تحویل گیرنده' AND TblHesab.IsActive = ? ORDER BY TblHesab.SortValue, TblHesab.HesabName", p1);
+                "WHERE TblCustomer.CustType = 'تحویل گیرنده' AND TblHesab.IsActive = ? ORDER BY TblHesab.SortValue, TblHesab.HesabName", IsActive);
         }
 
         public int Insert(int? FKCustomerID, string HesabName, string HesabNo, string HesabBank, string HesabShobe, string PosID, string HesabType,
