@@ -204,36 +204,35 @@ namespace Arz.Base
             {
                 return;
             }
-            bool flag = false;
-            string text;
+            bool newIsActive = false;
+            string question;
             if (Arz.Properties.Settings.Default.selectedLanguage == "Farsi")
             {
-                text = "آیا مایل به تغییر فعال / غیرفعال شدن حساب هستید؟";
+                question = "آیا مایل به تغییر فعال / غیرفعال شدن حساب هستید؟";
             }
             else
             {
-                text = "Do you want to change activation state? ";
+                question = "Do you want to change activation state? ";
             }
             // Indexes 17 to 22 are positions in the AddRange order of dataGridView2's columns:
             // IsActive, BtnDelRec, BtnEditRow, BtnReportHesab, BtnAddSingleRecord and BtnKholase.
             // Inserting or reordering a column shifts every action onto the wrong button.
             if (e.ColumnIndex == 17)
             {
-                if (new MyMessageBoxYesNo(text, "Information").ShowDialog() == DialogResult.Yes)
+                if (new MyMessageBoxYesNo(question, "Information").ShowDialog() == DialogResult.Yes)
                 {
                     int hesabID = (int)this.dataGridView2.CurrentRow.Cells["HesabID"].Value;
                     // The new state is the inverse of the row's current IsActive. The cell must
                     // hold a bool, so a null value makes the cast throw.
                     if (!((bool)this.dataGridView2.CurrentRow.Cells["IsActive"].Value))
                     {
-                        flag = true;
+                        newIsActive = true;
                     }
                     else
                     {
-                        flag = false;
+                        newIsActive = false;
                     }
-                    TblHesabTableAdapter adapter = this.tblHesabTableAdapter1;
-                    adapter.UpdateActive(new bool?(flag), hesabID);
+                    this.tblHesabTableAdapter1.UpdateActive(newIsActive, hesabID);
                 }
                 // The refill runs even when the user answers No.
                 this.custHesabTableAdapter.FillByCustType(this.arzDataDataSet.CustHesab, this.CustType);
@@ -243,7 +242,7 @@ namespace Arz.Base
                 if (new MyMessageBoxYesNo("Do you want to delete record?", "Message").ShowDialog() == DialogResult.Yes)
                 {
                     int customerID = (int)this.dataGridView2.CurrentRow.Cells["customerIDDataGridViewTextBoxColumn"].Value;
-                    int count = (int)this.tblDetailTableAdapter1.CountOfCust(new int?(customerID));
+                    int count = (int)this.tblDetailTableAdapter1.CountOfCust(customerID);
                     // A customer is deleted only when CountOfCust reports no detail rows. Any
                     // history blocks deletion.
                     if (count == 0)
@@ -292,9 +291,7 @@ namespace Arz.Base
                     // Reached if any field read above throws, for example int.Parse on an empty
                     // SortValue. In that case the editor is never shown and this account's sort
                     // value is reset to 0.
-                    TblHesabTableAdapter adapter2 = this.tblHesabTableAdapter1;
-                    int? sortValue = 0;
-                    adapter2.UpdateSortValue(sortValue, (int)this.dataGridView2.CurrentRow.Cells["HesabID"].Value);
+                    this.tblHesabTableAdapter1.UpdateSortValue(0, (int)this.dataGridView2.CurrentRow.Cells["HesabID"].Value);
                 }
                 frmCustomer.Dispose();
                 this.tblCustomerTableAdapter.FillByCustType(this.arzDataDataSet.TblCustomer, this.CustType);
@@ -339,8 +336,7 @@ namespace Arz.Base
             // Forwards any double-click as a click on column 20, so double-clicking anywhere on a
             // row opens the ledger for that account. The single-click handler has already run for
             // the cell that was actually clicked.
-            DataGridViewCellMouseEventArgs e2 = new DataGridViewCellMouseEventArgs(20, e.RowIndex, e.Location.X, e.Location.Y, e);
-            this.dataGridView2_CellMouseClick(null, e2);
+            this.dataGridView2_CellMouseClick(null, new DataGridViewCellMouseEventArgs(20, e.RowIndex, e.Location.X, e.Location.Y, e));
         }
 
         private void dataGridView2_SelectionChanged(object sender, EventArgs e)
@@ -355,8 +351,7 @@ namespace Arz.Base
         {
             for (int i = 0; i < this.dataGridView2.RowCount; i++)
             {
-                bool flag = (bool)this.dataGridView2.Rows[i].Cells["IsActive"].Value;
-                if (!flag)
+                if (!(bool)this.dataGridView2.Rows[i].Cells["IsActive"].Value)
                 {
                     this.dataGridView2.Rows[i].DefaultCellStyle.ForeColor = Color.OrangeRed;
                 }
@@ -880,15 +875,15 @@ namespace Arz.Base
         private void TxtNameFltr_TextChanged(object sender, EventArgs e)
         {
             string filterExpression = "";
-            int num = 0;
+            int lengthAtLastAnd = 0;
             if (this.TxtNameFltr.Text != "")
             {
                 // filterExpression is still empty here, so this branch never adds " and ". The
                 // guard only matters in the phone branch below.
-                if (num != filterExpression.Length)
+                if (lengthAtLastAnd != filterExpression.Length)
                 {
                     filterExpression = filterExpression + " and ";
-                    num = filterExpression.Length;
+                    lengthAtLastAnd = filterExpression.Length;
                 }
                 // Single quotes are doubled so a name like O'Neil stays inside the literal. With
                 // type X and phone 0912, this builds " CustName like '%O''Neil%'and CustType like
@@ -899,10 +894,10 @@ namespace Arz.Base
             }
             if (this.TxtPhoneFltr.Text != "")
             {
-                if (num != filterExpression.Length)
+                if (lengthAtLastAnd != filterExpression.Length)
                 {
                     filterExpression = filterExpression + " and ";
-                    num = filterExpression.Length;
+                    lengthAtLastAnd = filterExpression.Length;
                 }
                 // The phone filter matches Tel2 only.
                 filterExpression = filterExpression + " Tel2 like '%" + this.TxtPhoneFltr.Text.Replace("'", "''") + "%'";
