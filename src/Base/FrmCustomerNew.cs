@@ -202,9 +202,9 @@ namespace Arz.Base
         /// <summary>
         /// Returns true when the count query finds at least one customer under this name.
         /// </summary>
-        private bool SearchForDuplicateCustomerName(string S)
+        private bool SearchForDuplicateCustomerName(string custName)
         {
-            var CheckDuplicate = tblCustomerTableAdapter1.CountOfCustName(S).Value;
+            var CheckDuplicate = tblCustomerTableAdapter1.CountOfCustName(custName).Value;
             if (CheckDuplicate > 0)
                 return true;
             else
@@ -258,7 +258,6 @@ namespace Arz.Base
                         new MyMessageBox(".فایل انتخاب شده عکس نیست", "پیام");
                         return;
                     }
-                    string Qq = openFileDialog1.FileName;
                     // Photos go in a "Photos" subfolder, which is created if absent.
                     CurrentProgPath = System.IO.Path.Combine(PublicVar.SavePicturePath, "Photos");
                     if (!System.IO.Directory.Exists(CurrentProgPath))
