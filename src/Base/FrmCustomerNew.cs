@@ -2,9 +2,6 @@ using Arz.Classes;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Arz.Login;
-using Arz.Reports;
-using System.Data.SqlClient;
 using System.Data;
 
 namespace Arz.Base

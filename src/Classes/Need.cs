@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
-using Microsoft.Reporting.WinForms;
 
 namespace Arz.Classes
 {

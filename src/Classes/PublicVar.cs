@@ -1,9 +1,5 @@
 using System;
-using System.Data.SqlClient;
 using System.Globalization;
-using System.Management;
-using System.Windows.Forms;
-using Microsoft.Reporting.WinForms;
 
 namespace Arz.Classes
 {
