@@ -1,12 +1,10 @@
 namespace Arz.Base
 {
-    using Arz;
     using Arz.ArzDataDataSetTableAdapters;
     using Arz.Classes;
     using Arz.Main;
     using Arz.Reports;
     using System;
-    using System.Collections.Generic;
     using System.ComponentModel;
     using System.Data;
     using System.Drawing;

@@ -4,10 +4,8 @@
 // Jet's "SELECT @@IDENTITY" (the last id inserted on this connection) is SQLite's last_insert_rowid().
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
 using System.Data.Common;
-using System.Globalization;
 using System.Text;
 using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
