@@ -268,28 +268,28 @@ HAVING        (TblDetail.FkHesabID = ?) AND (tblFactor.FacDate >= ?) AND (tblFac
         public virtual int Fill(ArzDataDataSet.Moein2DataTable dataTable, string FacDate, string FacType, string CustType, string FacDate1) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((FacDate == null)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((object)(FacDate));
+                this.Adapter.SelectCommand.Parameters[0].Value = FacDate;
             }
             if ((FacType == null)) {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((object)(FacType));
+                this.Adapter.SelectCommand.Parameters[1].Value = FacType;
             }
             if ((CustType == null)) {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((object)(CustType));
+                this.Adapter.SelectCommand.Parameters[2].Value = CustType;
             }
             if ((FacDate1 == null)) {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((object)(FacDate1));
+                this.Adapter.SelectCommand.Parameters[3].Value = FacDate1;
             }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -305,28 +305,28 @@ HAVING        (TblDetail.FkHesabID = ?) AND (tblFactor.FacDate >= ?) AND (tblFac
         public virtual ArzDataDataSet.Moein2DataTable GetData(string FacDate, string FacType, string CustType, string FacDate1) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((FacDate == null)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((object)(FacDate));
+                this.Adapter.SelectCommand.Parameters[0].Value = FacDate;
             }
             if ((FacType == null)) {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((object)(FacType));
+                this.Adapter.SelectCommand.Parameters[1].Value = FacType;
             }
             if ((CustType == null)) {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((object)(CustType));
+                this.Adapter.SelectCommand.Parameters[2].Value = CustType;
             }
             if ((FacDate1 == null)) {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((object)(FacDate1));
+                this.Adapter.SelectCommand.Parameters[3].Value = FacDate1;
             }
             ArzDataDataSet.Moein2DataTable dataTable = new ArzDataDataSet.Moein2DataTable();
             this.Adapter.Fill(dataTable);
@@ -340,28 +340,28 @@ HAVING        (TblDetail.FkHesabID = ?) AND (tblFactor.FacDate >= ?) AND (tblFac
         public virtual int FillByArz(ArzDataDataSet.Moein2DataTable dataTable, string FacDate, string FacType, string CustType, string FacDate1, global::System.Nullable<int> FKArzID) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
             if ((FacDate == null)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((object)(FacDate));
+                this.Adapter.SelectCommand.Parameters[0].Value = FacDate;
             }
             if ((FacType == null)) {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((object)(FacType));
+                this.Adapter.SelectCommand.Parameters[1].Value = FacType;
             }
             if ((CustType == null)) {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((object)(CustType));
+                this.Adapter.SelectCommand.Parameters[2].Value = CustType;
             }
             if ((FacDate1 == null)) {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((object)(FacDate1));
+                this.Adapter.SelectCommand.Parameters[3].Value = FacDate1;
             }
             if ((FKArzID.HasValue == true)) {
                 this.Adapter.SelectCommand.Parameters[4].Value = ((int)(FKArzID.Value));
@@ -383,28 +383,28 @@ HAVING        (TblDetail.FkHesabID = ?) AND (tblFactor.FacDate >= ?) AND (tblFac
         public virtual ArzDataDataSet.Moein2DataTable GetDataBy2(string FacDate, string FacType, string CustType, string FacDate1, global::System.Nullable<int> FKArzID) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
             if ((FacDate == null)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((object)(FacDate));
+                this.Adapter.SelectCommand.Parameters[0].Value = FacDate;
             }
             if ((FacType == null)) {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((object)(FacType));
+                this.Adapter.SelectCommand.Parameters[1].Value = FacType;
             }
             if ((CustType == null)) {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((object)(CustType));
+                this.Adapter.SelectCommand.Parameters[2].Value = CustType;
             }
             if ((FacDate1 == null)) {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((object)(FacDate1));
+                this.Adapter.SelectCommand.Parameters[3].Value = FacDate1;
             }
             if ((FKArzID.HasValue == true)) {
                 this.Adapter.SelectCommand.Parameters[4].Value = ((int)(FKArzID.Value));
@@ -424,22 +424,22 @@ HAVING        (TblDetail.FkHesabID = ?) AND (tblFactor.FacDate >= ?) AND (tblFac
         public virtual int FillByArzHesab(ArzDataDataSet.Moein2DataTable dataTable, string FacDate, string FacType, string FacDate1, global::System.Nullable<int> FKArzID, global::System.Nullable<int> FkHesabID) {
             this.Adapter.SelectCommand = this.CommandCollection[2];
             if ((FacDate == null)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((object)(FacDate));
+                this.Adapter.SelectCommand.Parameters[0].Value = FacDate;
             }
             if ((FacType == null)) {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((object)(FacType));
+                this.Adapter.SelectCommand.Parameters[1].Value = FacType;
             }
             if ((FacDate1 == null)) {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((object)(FacDate1));
+                this.Adapter.SelectCommand.Parameters[2].Value = FacDate1;
             }
             if ((FKArzID.HasValue == true)) {
                 this.Adapter.SelectCommand.Parameters[3].Value = ((int)(FKArzID.Value));
@@ -467,22 +467,22 @@ HAVING        (TblDetail.FkHesabID = ?) AND (tblFactor.FacDate >= ?) AND (tblFac
         public virtual ArzDataDataSet.Moein2DataTable GetDataBy3(string FacDate, string FacType, string FacDate1, global::System.Nullable<int> FKArzID, global::System.Nullable<int> FkHesabID) {
             this.Adapter.SelectCommand = this.CommandCollection[2];
             if ((FacDate == null)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((object)(FacDate));
+                this.Adapter.SelectCommand.Parameters[0].Value = FacDate;
             }
             if ((FacType == null)) {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((object)(FacType));
+                this.Adapter.SelectCommand.Parameters[1].Value = FacType;
             }
             if ((FacDate1 == null)) {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((object)(FacDate1));
+                this.Adapter.SelectCommand.Parameters[2].Value = FacDate1;
             }
             if ((FKArzID.HasValue == true)) {
                 this.Adapter.SelectCommand.Parameters[3].Value = ((int)(FKArzID.Value));
@@ -509,22 +509,22 @@ HAVING        (TblDetail.FkHesabID = ?) AND (tblFactor.FacDate >= ?) AND (tblFac
             this.Adapter.SelectCommand = this.CommandCollection[3];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(HesabID));
             if ((FacDate == null)) {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((object)(FacDate));
+                this.Adapter.SelectCommand.Parameters[1].Value = FacDate;
             }
             if ((FacDate1 == null)) {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((object)(FacDate1));
+                this.Adapter.SelectCommand.Parameters[2].Value = FacDate1;
             }
             if ((FacType == null)) {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((object)(FacType));
+                this.Adapter.SelectCommand.Parameters[3].Value = FacType;
             }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -541,22 +541,22 @@ HAVING        (TblDetail.FkHesabID = ?) AND (tblFactor.FacDate >= ?) AND (tblFac
             this.Adapter.SelectCommand = this.CommandCollection[3];
             this.Adapter.SelectCommand.Parameters[0].Value = ((int)(HesabID));
             if ((FacDate == null)) {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((object)(FacDate));
+                this.Adapter.SelectCommand.Parameters[1].Value = FacDate;
             }
             if ((FacDate1 == null)) {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((object)(FacDate1));
+                this.Adapter.SelectCommand.Parameters[2].Value = FacDate1;
             }
             if ((FacType == null)) {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((object)(FacType));
+                this.Adapter.SelectCommand.Parameters[3].Value = FacType;
             }
             ArzDataDataSet.Moein2DataTable dataTable = new ArzDataDataSet.Moein2DataTable();
             this.Adapter.Fill(dataTable);
@@ -570,28 +570,28 @@ HAVING        (TblDetail.FkHesabID = ?) AND (tblFactor.FacDate >= ?) AND (tblFac
         public virtual int FillByDate(ArzDataDataSet.Moein2DataTable dataTable, string FacDate, string FacType, string CustType, string FacDate1) {
             this.Adapter.SelectCommand = this.CommandCollection[4];
             if ((FacDate == null)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((object)(FacDate));
+                this.Adapter.SelectCommand.Parameters[0].Value = FacDate;
             }
             if ((FacType == null)) {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((object)(FacType));
+                this.Adapter.SelectCommand.Parameters[1].Value = FacType;
             }
             if ((CustType == null)) {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((object)(CustType));
+                this.Adapter.SelectCommand.Parameters[2].Value = CustType;
             }
             if ((FacDate1 == null)) {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((object)(FacDate1));
+                this.Adapter.SelectCommand.Parameters[3].Value = FacDate1;
             }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -607,28 +607,28 @@ HAVING        (TblDetail.FkHesabID = ?) AND (tblFactor.FacDate >= ?) AND (tblFac
         public virtual ArzDataDataSet.Moein2DataTable GetDataBy(string FacDate, string FacType, string CustType, string FacDate1) {
             this.Adapter.SelectCommand = this.CommandCollection[4];
             if ((FacDate == null)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((object)(FacDate));
+                this.Adapter.SelectCommand.Parameters[0].Value = FacDate;
             }
             if ((FacType == null)) {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((object)(FacType));
+                this.Adapter.SelectCommand.Parameters[1].Value = FacType;
             }
             if ((CustType == null)) {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((object)(CustType));
+                this.Adapter.SelectCommand.Parameters[2].Value = CustType;
             }
             if ((FacDate1 == null)) {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((object)(FacDate1));
+                this.Adapter.SelectCommand.Parameters[3].Value = FacDate1;
             }
             ArzDataDataSet.Moein2DataTable dataTable = new ArzDataDataSet.Moein2DataTable();
             this.Adapter.Fill(dataTable);
@@ -648,22 +648,22 @@ HAVING        (TblDetail.FkHesabID = ?) AND (tblFactor.FacDate >= ?) AND (tblFac
                 this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
             if ((FacDate == null)) {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((object)(FacDate));
+                this.Adapter.SelectCommand.Parameters[1].Value = FacDate;
             }
             if ((FacDate1 == null)) {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((object)(FacDate1));
+                this.Adapter.SelectCommand.Parameters[2].Value = FacDate1;
             }
             if ((FacType == null)) {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((object)(FacType));
+                this.Adapter.SelectCommand.Parameters[3].Value = FacType;
             }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -685,22 +685,22 @@ HAVING        (TblDetail.FkHesabID = ?) AND (tblFactor.FacDate >= ?) AND (tblFac
                 this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
             if ((FacDate == null)) {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((object)(FacDate));
+                this.Adapter.SelectCommand.Parameters[1].Value = FacDate;
             }
             if ((FacDate1 == null)) {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((object)(FacDate1));
+                this.Adapter.SelectCommand.Parameters[2].Value = FacDate1;
             }
             if ((FacType == null)) {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((object)(FacType));
+                this.Adapter.SelectCommand.Parameters[3].Value = FacType;
             }
             ArzDataDataSet.Moein2DataTable dataTable = new ArzDataDataSet.Moein2DataTable();
             this.Adapter.Fill(dataTable);
