@@ -283,7 +283,7 @@ namespace Arz.Tests
             frm.PicPhoto.Image = new Bitmap(20, 20);
             string photos = Path.Combine(dir, "Photos");
             Directory.CreateDirectory(photos);
-            frm.GetType().GetField("CurrentProgPath").SetValue(frm, photos);
+            frm.GetType().GetField("PhotoFolderPath").SetValue(frm, photos);
             frm.GetType().GetField("IsPicSelected", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(frm, true);
             using (new FormCloser())
                 TestDb.Call(frm, "BtnSave_Click", null, null);

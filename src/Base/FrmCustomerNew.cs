@@ -15,8 +15,8 @@ namespace Arz.Base
         public int SortValue = 0;
 
         public string CustomerIDNo, HesabIDNo, NationCode, CustName, Tel1, Mob1, Tel2, Mob2, Address1, Address2, EmailAddress, CustType, HesabNo, HesabBank, HesabShobe, PosID, HesabType, Sheba, Kart;
-        public String StaffImgS = " ";
-        public String CurrentProgPath;
+        public String CustPicPath = " ";
+        public String PhotoFolderPath;
         bool IsPicSelected;
         private ArzDataDataSetTableAdapters.TblCustomerTableAdapter tblCustomerTableAdapter1;
         private ArzDataDataSet arzDataDataSet1;
@@ -166,7 +166,7 @@ namespace Arz.Base
                 {
                     tblHesabTableAdapter1.UpdateQuery(PostID, TempCustName, HesabNo, HesabBank, HesabShobe, PosID, HesabType, 0, Sheba, Kart, SortValue, PostHesabID);
                     tblCustomerTableAdapter1.UpdateQuery(NationCode, CustName, Tel1, Mob1, Tel2, Mob2, Address1, Address2, null,
-                        EmailAddress, CustType, StaffImgS, PostID);
+                        EmailAddress, CustType, CustPicPath, PostID);
                     arzDataDataSet1.AcceptChanges();
 
                     new MyMessageBox(".عملیات با موفقیت انجام شد", "پیام");
@@ -175,15 +175,15 @@ namespace Arz.Base
                 if (IsPicSelected)
                 {
                     // The photo file is named after the customer ID, so customer 57 gets
-                    // "...\Photos\57.jpg". CurrentProgPath is set only where IsPicSelected becomes
+                    // "...\Photos\57.jpg". PhotoFolderPath is set only where IsPicSelected becomes
                     // true.
-                    StaffImgS = System.IO.Path.Combine(CurrentProgPath, PostID + ".jpg");
+                    CustPicPath = System.IO.Path.Combine(PhotoFolderPath, PostID + ".jpg");
                     // The path is stored only after the file is written. An error while writing
                     // leaves the record as it was and is shown.
                     try
                     {
-                        PicPhoto.Image.Save(StaffImgS);
-                        tblCustomerTableAdapter1.UpdateQuery(NationCode, CustName, Tel1, Mob1, Tel2, Mob2, Address1, Address2, null, EmailAddress, CustType, StaffImgS, PostID);
+                        PicPhoto.Image.Save(CustPicPath);
+                        tblCustomerTableAdapter1.UpdateQuery(NationCode, CustName, Tel1, Mob1, Tel2, Mob2, Address1, Address2, null, EmailAddress, CustType, CustPicPath, PostID);
                     }
                     catch
                     {
@@ -214,8 +214,8 @@ namespace Arz.Base
             CmbCustType.SelectedValue = 0;
             CmbCustType.SelectedText = CustType;
             if (PostID != -1)
-                PicPhoto.ImageLocation = StaffImgS;
-            // Only a photo picked during this session is saved. The one shown from StaffImgS is
+                PicPhoto.ImageLocation = CustPicPath;
+            // Only a photo picked during this session is saved. The one shown from CustPicPath is
             // not written again.
             IsPicSelected = false;
         }
@@ -256,10 +256,10 @@ namespace Arz.Base
                         return;
                     }
                     // Photos go in a "Photos" subfolder, which is created if absent.
-                    CurrentProgPath = System.IO.Path.Combine(PublicVar.SavePicturePath, "Photos");
-                    if (!System.IO.Directory.Exists(CurrentProgPath))
+                    PhotoFolderPath = System.IO.Path.Combine(PublicVar.SavePicturePath, "Photos");
+                    if (!System.IO.Directory.Exists(PhotoFolderPath))
                     {
-                        System.IO.Directory.CreateDirectory(CurrentProgPath);
+                        System.IO.Directory.CreateDirectory(PhotoFolderPath);
                     }
                     IsPicSelected = true;
 

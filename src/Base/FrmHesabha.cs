@@ -273,7 +273,7 @@ namespace Arz.Base
                     frmCustomer.TxtAddress.Text = this.dataGridView2.CurrentRow.Cells["address2DataGridViewTextBoxColumn"].Value.ToString();
                     frmCustomer.TxtEmail.Text = this.dataGridView2.CurrentRow.Cells["emailAddressDataGridViewTextBoxColumn"].Value.ToString();
                     frmCustomer.CustType = this.dataGridView2.CurrentRow.Cells["custTypeDataGridViewTextBoxColumn1"].Value.ToString();
-                    frmCustomer.StaffImgS = this.dataGridView2.CurrentRow.Cells["CustPicPath"].Value.ToString();
+                    frmCustomer.CustPicPath = this.dataGridView2.CurrentRow.Cells["CustPicPath"].Value.ToString();
                     frmCustomer.TxtHesabNo.Text = this.dataGridView2.CurrentRow.Cells["HesabNo"].Value.ToString();
                     frmCustomer.TxtHesabBank.Text = this.dataGridView2.CurrentRow.Cells["HesabBank"].Value.ToString();
                     frmCustomer.TxtHesabShobe.Text = this.dataGridView2.CurrentRow.Cells["HesabShobe"].Value.ToString();
