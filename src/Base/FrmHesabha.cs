@@ -873,15 +873,15 @@ namespace Arz.Base
         private void TxtNameFltr_TextChanged(object sender, EventArgs e)
         {
             string filterExpression = "";
-            int lengthAtLastAnd = 0;
+            int oldLen = 0;
             if (this.TxtNameFltr.Text != "")
             {
                 // filterExpression is still empty here, so this branch never adds " and ". The
                 // guard only matters in the phone branch below.
-                if (lengthAtLastAnd != filterExpression.Length)
+                if (oldLen != filterExpression.Length)
                 {
                     filterExpression = filterExpression + " and ";
-                    lengthAtLastAnd = filterExpression.Length;
+                    oldLen = filterExpression.Length;
                 }
                 // Single quotes are doubled so a name like O'Neil stays inside the literal. With
                 // type X and phone 0912, this builds " CustName like '%O''Neil%'and CustType like
@@ -892,10 +892,10 @@ namespace Arz.Base
             }
             if (this.TxtPhoneFltr.Text != "")
             {
-                if (lengthAtLastAnd != filterExpression.Length)
+                if (oldLen != filterExpression.Length)
                 {
                     filterExpression = filterExpression + " and ";
-                    lengthAtLastAnd = filterExpression.Length;
+                    oldLen = filterExpression.Length;
                 }
                 // The phone filter matches Tel2 only.
                 filterExpression = filterExpression + " Tel2 like '%" + this.TxtPhoneFltr.Text.Replace("'", "''") + "%'";
