@@ -840,8 +840,8 @@ namespace Arz.Base
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.LblFactorName);
             this.Name = "FrmHesabha";
-            base.ShowIcon = false;
-            base.WindowState = FormWindowState.Maximized;
+            this.ShowIcon = false;
+            this.WindowState = FormWindowState.Maximized;
             this.Load += new EventHandler(this.FrmHesabha_Load);
             this.panel1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();

@@ -65,7 +65,7 @@ namespace Arz.Main
             ((ISupportInitialize) this.dataGridView1).BeginInit();
             ((ISupportInitialize) this.searchFishCodeBindingSource).BeginInit();
             ((ISupportInitialize) this.dataSetReports).BeginInit();
-            base.SuspendLayout();
+            this.SuspendLayout();
             resources.ApplyResources(this.label3, "label3");
             this.label3.BackColor = Color.Transparent;
             this.label3.ForeColor = Color.Black;
@@ -129,26 +129,26 @@ namespace Arz.Main
             this.factorIDDataGridViewTextBoxColumn.ReadOnly = true;
             resources.ApplyResources(this, "$this");
             this.AutoScaleMode = AutoScaleMode.None;
-            base.Controls.Add(this.TxtNameFltr);
-            base.Controls.Add(this.dataGridView1);
-            base.Controls.Add(this.label4);
-            base.Controls.Add(this.panel1);
-            base.FormBorderStyle = FormBorderStyle.Fixed3D;
-            base.KeyPreview = true;
-            base.MaximizeBox = false;
-            base.MinimizeBox = false;
-            base.Name = "FrmSearchFishCode";
-            base.ShowIcon = false;
-            base.ShowInTaskbar = false;
-            base.Load += new EventHandler(this.FrmSearchFishCode_Load);
-            base.KeyDown += new KeyEventHandler(this.FrmSearchFishCode_KeyDown);
+            this.Controls.Add(this.TxtNameFltr);
+            this.Controls.Add(this.dataGridView1);
+            this.Controls.Add(this.label4);
+            this.Controls.Add(this.panel1);
+            this.FormBorderStyle = FormBorderStyle.Fixed3D;
+            this.KeyPreview = true;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "FrmSearchFishCode";
+            this.ShowIcon = false;
+            this.ShowInTaskbar = false;
+            this.Load += new EventHandler(this.FrmSearchFishCode_Load);
+            this.KeyDown += new KeyEventHandler(this.FrmSearchFishCode_KeyDown);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             ((ISupportInitialize) this.dataGridView1).EndInit();
             ((ISupportInitialize) this.searchFishCodeBindingSource).EndInit();
             ((ISupportInitialize) this.dataSetReports).EndInit();
-            base.ResumeLayout(false);
-            base.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
         }
     }
 }

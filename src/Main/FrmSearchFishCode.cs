@@ -28,7 +28,7 @@ namespace Arz.Main
             }
             else if (e.KeyCode == Keys.Escape)
             {
-                base.Close();
+                this.Close();
             }
         }
 
