@@ -503,7 +503,7 @@ namespace Arz.Main
                     Lbl2.Text = (tedad / fee).ToString("N2");
                 }
 
-                // Writing TxtTedad2 here fires its TextChanged, which reformats the value to N2.
+                // The value is written as computed: TxtTedad2_TextChanged, which formats to N2, is not wired.
                 TxtTedad2.Text = txtResult.Replace(GroupSeparator, "").Replace("/", ".");
             }
             catch
