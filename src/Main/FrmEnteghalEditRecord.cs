@@ -180,8 +180,8 @@ namespace Arz.Main
         private bool SearchForDuplicateFishCode(string fishCode)
         {
 
-            int c = (int) tblDetailTableAdapter1.CountOfFishCode(fishCode);
-            if (c > 0)
+            int count = (int) tblDetailTableAdapter1.CountOfFishCode(fishCode);
+            if (count > 0)
                 return true;
             else
                 return false;
